@@ -1,0 +1,260 @@
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using UnityEngine;
+
+namespace Il2Cpp
+{
+    public partial class Plant : MonoBehaviour
+    {
+		public bool isConnected
+		{
+			get => GetValueField<bool>(NativeFieldInfoPtr_isConnected);
+			set => SetValueField(NativeFieldInfoPtr_isConnected, value);
+		}
+	
+		public bool keepShooting
+		{
+			get => GetValueField<bool>(NativeFieldInfoPtr_keepShooting);
+			set => SetValueField(NativeFieldInfoPtr_keepShooting, value);
+		}
+	
+		public bool waitingDestory
+		{
+			get => GetValueField<bool>(NativeFieldInfoPtr_waitingDestory);
+			set => SetValueField(NativeFieldInfoPtr_waitingDestory, value);
+		}
+	
+		public Vector2 targetBox
+		{
+			get => GetValueField<Vector2>(NativeFieldInfoPtr_targetBox);
+			set => SetValueField(NativeFieldInfoPtr_targetBox, value);
+		}
+	
+		public float moveTime
+		{
+			get => GetValueField<float>(NativeFieldInfoPtr_moveTime);
+			set => SetValueField(NativeFieldInfoPtr_moveTime, value);
+		}
+	
+		/// <summary>
+		/// The getter wraps the live native array, so element writes change the plant's timers
+		/// directly; the setter replaces the whole array reference.
+		/// </summary>
+		public Il2CppStructArray<float> timers
+		{
+			get => GetObjectField<Il2CppStructArray<float>>(NativeFieldInfoPtr_timers);
+			set => SetObjectField(NativeFieldInfoPtr_timers, value);
+		}
+	
+		public int disableCount
+		{
+			get => GetValueField<int>(NativeFieldInfoPtr_disableCount);
+			set => SetValueField(NativeFieldInfoPtr_disableCount, value);
+		}
+	
+		public int puffPlace
+		{
+			get => GetValueField<int>(NativeFieldInfoPtr_puffPlace);
+			set => SetValueField(NativeFieldInfoPtr_puffPlace, value);
+		}
+	
+		public int baseLayer
+		{
+			get => GetValueField<int>(NativeFieldInfoPtr_baseLayer);
+			set => SetValueField(NativeFieldInfoPtr_baseLayer, value);
+		}
+	
+		public int currentLightLevel
+		{
+			get => GetValueField<int>(NativeFieldInfoPtr_currentLightLevel);
+			set => SetValueField(NativeFieldInfoPtr_currentLightLevel, value);
+		}
+	
+		public int p
+		{
+			get => GetValueField<int>(NativeFieldInfoPtr_p);
+			set => SetValueField(NativeFieldInfoPtr_p, value);
+		}
+	
+		public int thePlantStage
+		{
+			get => GetValueField<int>(NativeFieldInfoPtr_thePlantStage);
+			set => SetValueField(NativeFieldInfoPtr_thePlantStage, value);
+		}
+	
+		/// <summary>
+		/// Enum fields are read through their underlying integer, so the enum's width must match
+		/// the native field.
+		/// </summary>
+		public PlantType thePlantType
+		{
+			get => GetValueField<PlantType>(NativeFieldInfoPtr_thePlantType);
+			set => SetValueField(NativeFieldInfoPtr_thePlantType, value);
+		}
+	
+		public PlantType theLilyType
+		{
+			get => GetValueField<PlantType>(NativeFieldInfoPtr_theLilyType);
+			set => SetValueField(NativeFieldInfoPtr_theLilyType, value);
+		}
+	
+		public PlantType firstParent
+		{
+			get => GetValueField<PlantType>(NativeFieldInfoPtr_firstParent);
+			set => SetValueField(NativeFieldInfoPtr_firstParent, value);
+		}
+	
+		public PlantType secondParent
+		{
+			get => GetValueField<PlantType>(NativeFieldInfoPtr_secondParent);
+			set => SetValueField(NativeFieldInfoPtr_secondParent, value);
+		}
+	
+		/// <summary>
+		/// LayerMask is copied in and out by value; changing a read copy does not affect the plant
+		/// until it is assigned back.
+		/// </summary>
+		public LayerMask zombieLayer
+		{
+			get => GetValueField<LayerMask>(NativeFieldInfoPtr_zombieLayer);
+			set => SetValueField(NativeFieldInfoPtr_zombieLayer, value);
+		}
+	
+		public LayerMask plantLayer
+		{
+			get => GetValueField<LayerMask>(NativeFieldInfoPtr_plantLayer);
+			set => SetValueField(NativeFieldInfoPtr_plantLayer, value);
+		}
+	
+		public PlantStatus theStatus
+		{
+			get => GetValueField<PlantStatus>(NativeFieldInfoPtr_theStatus);
+			set => SetValueField(NativeFieldInfoPtr_theStatus, value);
+		}
+	
+		/// <summary>
+		/// Setting next writes only this field; the other plant's pre link is left unchanged, so
+		/// both sides must be set to keep the chain consistent.
+		/// </summary>
+		public Plant next
+		{
+			get => GetObjectField<Plant>(NativeFieldInfoPtr_next);
+			set => SetObjectField(NativeFieldInfoPtr_next, value);
+		}
+	
+		/// <summary>
+		/// Likewise, setting pre does not touch the other plant's next.
+		/// </summary>
+		public Plant pre
+		{
+			get => GetObjectField<Plant>(NativeFieldInfoPtr_pre);
+			set => SetObjectField(NativeFieldInfoPtr_pre, value);
+		}
+	
+		public LayerMask bulletLayer
+		{
+			get => GetValueField<LayerMask>(NativeFieldInfoPtr_bulletLayer);
+			set => SetValueField(NativeFieldInfoPtr_bulletLayer, value);
+		}
+	
+		public PlantTag plantTag
+		{
+			get => GetValueField<PlantTag>(NativeFieldInfoPtr_plantTag);
+			set => SetValueField(NativeFieldInfoPtr_plantTag, value);
+		}
+	
+		public Animator anim
+		{
+			get => GetObjectField<Animator>(NativeFieldInfoPtr_anim);
+			set => SetObjectField(NativeFieldInfoPtr_anim, value);
+		}
+	
+		public Il2CppTMPro.TextMeshPro healthText
+		{
+			get => GetObjectField<Il2CppTMPro.TextMeshPro>(NativeFieldInfoPtr_healthText);
+			set => SetObjectField(NativeFieldInfoPtr_healthText, value);
+		}
+	
+		public Il2CppTMPro.TextMeshPro healthTextShadow
+		{
+			get => GetObjectField<Il2CppTMPro.TextMeshPro>(NativeFieldInfoPtr_healthTextShadow);
+			set => SetObjectField(NativeFieldInfoPtr_healthTextShadow, value);
+		}
+	
+		public GameObject levelIcon
+		{
+			get => GetObjectField<GameObject>(NativeFieldInfoPtr_levelIcon);
+			set => SetObjectField(NativeFieldInfoPtr_levelIcon, value);
+		}
+	
+		public Plant targetPlant
+		{
+			get => GetObjectField<Plant>(NativeFieldInfoPtr_targetPlant);
+			set => SetObjectField(NativeFieldInfoPtr_targetPlant, value);
+		}
+	
+		public Zombie targetZombie
+		{
+			get => GetObjectField<Zombie>(NativeFieldInfoPtr_targetZombie);
+			set => SetObjectField(NativeFieldInfoPtr_targetZombie, value);
+		}
+	
+		public bool freeMoving
+		{
+			get => GetValueField<bool>(NativeFieldInfoPtr_freeMoving);
+			set => SetValueField(NativeFieldInfoPtr_freeMoving, value);
+		}
+	
+		public bool dying
+		{
+			get => GetValueField<bool>(NativeFieldInfoPtr_dying);
+			set => SetValueField(NativeFieldInfoPtr_dying, value);
+		}
+
+		// Address of a native field inside this object's native instance
+		private nint FieldAddress(nint fieldInfo)
+		{
+			// The offset is added to this object's native base pointer, so a wrapper with no
+			// native instance fails here rather than reading a stray address.
+			return IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(fieldInfo);
+		}
+
+		private unsafe T GetValueField<T>(nint fieldInfo) where T : unmanaged
+		{
+			// No type check happens: T must match the native field's size and layout exactly, or
+			// neighbouring fields are read as part of the value.
+			return *(T*)FieldAddress(fieldInfo);
+		}
+
+		/// <summary>
+		/// Value-type fields hold no references, so a plain memory store is enough and no collector
+		/// barrier is involved.
+		/// </summary>
+		private unsafe void SetValueField<T>(nint fieldInfo, T value) where T : unmanaged
+		{
+			*(T*)FieldAddress(fieldInfo) = value;
+		}
+
+		private unsafe T GetObjectField<T>(nint fieldInfo) where T : Il2CppObjectBase
+		{
+			// The field holds a raw native reference; a zero pointer means the field is empty.
+			nint pointer = *(nint*)FieldAddress(fieldInfo);
+			// An empty field comes back as null, and any other pointer is handed to the interop
+			// object pool to get a managed wrapper.
+			return pointer == 0 ? null : Il2CppObjectPool.Get<T>(pointer);
+		}
+
+		/// <summary>
+		/// Reference stores go through the collector's write barrier so the collector sees the new
+		/// reference; a raw store could leave the referenced object untracked.
+		/// </summary>
+		private void SetObjectField(nint fieldInfo, Il2CppObjectBase value)
+		{
+			nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			// A null value is passed as a zero pointer, which clears the field.
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(fieldInfo), IL2CPP.Il2CppObjectBaseToPtr(value));
+		}
+    }
+}

@@ -1,0 +1,254 @@
+using System;
+using System.Runtime.InteropServices;
+using UnityEngine;
+using Il2CppSystem.Collections.Generic;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Injection;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+
+namespace Il2Cpp
+{
+    public partial class Plant : MonoBehaviour
+    {
+        /// <summary>
+        /// Explicit layout mirrors the native struct byte for byte: sixteen one-byte flags at
+        /// offsets 0 to 15, so the struct is 16 bytes. Moving an offset would misread every flag
+        /// after it.
+        /// </summary>
+        [Serializable]
+        [StructLayout(LayoutKind.Explicit)]
+        public struct PlantTag
+        {
+            private static readonly nint NativeFieldInfoPtr_flyingPlant;
+            private static readonly nint NativeFieldInfoPtr_hardLandPlant;
+            private static readonly nint NativeFieldInfoPtr_waterPlant;
+            private static readonly nint NativeFieldInfoPtr_pumpkinPlant;
+            private static readonly nint NativeFieldInfoPtr_lanternPlant;
+            private static readonly nint NativeFieldInfoPtr_smallLanternPlant;
+            private static readonly nint NativeFieldInfoPtr_puffPlant;
+            private static readonly nint NativeFieldInfoPtr_nutPlant;
+            private static readonly nint NativeFieldInfoPtr_tallNutPlant;
+            private static readonly nint NativeFieldInfoPtr_potatoPlant;
+            private static readonly nint NativeFieldInfoPtr_caltropPlant;
+            private static readonly nint NativeFieldInfoPtr_tanglekelpPlant;
+            private static readonly nint NativeFieldInfoPtr_magnetPlant;
+            private static readonly nint NativeFieldInfoPtr_potPlant;
+            private static readonly nint NativeFieldInfoPtr_doubleBoxPlant;
+            private static readonly nint NativeFieldInfoPtr_spickRockPlant;
+
+            [FieldOffset(0)]
+            public bool flyingPlant;
+            [FieldOffset(1)]
+            public bool hardLandPlant;
+            [FieldOffset(2)]
+            public bool waterPlant;
+            [FieldOffset(3)]
+            public bool pumpkinPlant;
+            [FieldOffset(4)]
+            public bool lanternPlant;
+            [FieldOffset(5)]
+            public bool smallLanternPlant;
+            [FieldOffset(6)]
+            public bool puffPlant;
+            [FieldOffset(7)]
+            public bool nutPlant;
+            [FieldOffset(8)]
+            public bool tallNutPlant;
+            [FieldOffset(9)]
+            public bool potatoPlant;
+            [FieldOffset(10)]
+            public bool caltropPlant;
+            [FieldOffset(11)]
+            public bool tanglekelpPlant;
+            [FieldOffset(12)]
+            public bool magnetPlant;
+            [FieldOffset(13)]
+            public bool potPlant;
+            [FieldOffset(14)]
+            public bool doubleBoxPlant;
+            [FieldOffset(15)]
+            public bool spickRockPlant;
+
+            /// <summary>
+            /// Resolves the nested class through the outer Plant class pointer, so Plant's static
+            /// setup must have run first. The class is initialised before its field infos are
+            /// looked up.
+            /// </summary>
+            static PlantTag()
+            {
+                // The nested name must match the native type name exactly, or the class pointer
+                // stays unresolved.
+                Il2CppClassPointerStore<PlantTag>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Plant>.NativeClassPtr, "PlantTag");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlantTag>.NativeClassPtr);
+                nint classPtr = Il2CppClassPointerStore<PlantTag>.NativeClassPtr;
+                // Field names are looked up by string and must match the native field names,
+                // including their spelling, for each pointer to resolve.
+                NativeFieldInfoPtr_flyingPlant = IL2CPP.GetIl2CppField(classPtr, "flyingPlant");
+                NativeFieldInfoPtr_hardLandPlant = IL2CPP.GetIl2CppField(classPtr, "hardLandPlant");
+                NativeFieldInfoPtr_waterPlant = IL2CPP.GetIl2CppField(classPtr, "waterPlant");
+                NativeFieldInfoPtr_pumpkinPlant = IL2CPP.GetIl2CppField(classPtr, "pumpkinPlant");
+                NativeFieldInfoPtr_lanternPlant = IL2CPP.GetIl2CppField(classPtr, "lanternPlant");
+                NativeFieldInfoPtr_smallLanternPlant = IL2CPP.GetIl2CppField(classPtr, "smallLanternPlant");
+                NativeFieldInfoPtr_puffPlant = IL2CPP.GetIl2CppField(classPtr, "puffPlant");
+                NativeFieldInfoPtr_nutPlant = IL2CPP.GetIl2CppField(classPtr, "nutPlant");
+                NativeFieldInfoPtr_tallNutPlant = IL2CPP.GetIl2CppField(classPtr, "tallNutPlant");
+                NativeFieldInfoPtr_potatoPlant = IL2CPP.GetIl2CppField(classPtr, "potatoPlant");
+                NativeFieldInfoPtr_caltropPlant = IL2CPP.GetIl2CppField(classPtr, "caltropPlant");
+                NativeFieldInfoPtr_tanglekelpPlant = IL2CPP.GetIl2CppField(classPtr, "tanglekelpPlant");
+                NativeFieldInfoPtr_magnetPlant = IL2CPP.GetIl2CppField(classPtr, "magnetPlant");
+                NativeFieldInfoPtr_potPlant = IL2CPP.GetIl2CppField(classPtr, "potPlant");
+                NativeFieldInfoPtr_doubleBoxPlant = IL2CPP.GetIl2CppField(classPtr, "doubleBoxPlant");
+                NativeFieldInfoPtr_spickRockPlant = IL2CPP.GetIl2CppField(classPtr, "spickRockPlant");
+            }
+        }
+
+        /// <summary>
+        /// Every property below reads or writes the native object's memory directly at the field's
+        /// offset, so changes are seen by game code at once.
+        /// </summary>
+        public List<Zombie> zombieList
+        {
+            get => GetObjectField<List<Zombie>>(NativeFieldInfoPtr_zombieList);
+            set => SetObjectField(NativeFieldInfoPtr_zombieList, value);
+        }
+        public float theOriginSpeed
+        {
+            get => GetValueField<float>(NativeFieldInfoPtr_theOriginSpeed);
+            set => SetValueField(NativeFieldInfoPtr_theOriginSpeed, value);
+        }
+        public float vision
+        {
+            get => GetValueField<float>(NativeFieldInfoPtr_vision);
+            set => SetValueField(NativeFieldInfoPtr_vision, value);
+        }
+        /// <summary>
+        /// LayerMask is stored by value, so the getter returns a copy; changing that copy does not
+        /// reach the plant until it is assigned back.
+        /// </summary>
+        public LayerMask potLayer
+        {
+            get => GetValueField<LayerMask>(NativeFieldInfoPtr_potLayer);
+            set => SetValueField(NativeFieldInfoPtr_potLayer, value);
+        }
+        public List<SpriteRenderer> spriteRenderers
+        {
+            get => GetObjectField<List<SpriteRenderer>>(NativeFieldInfoPtr_spriteRenderers);
+            set => SetObjectField(NativeFieldInfoPtr_spriteRenderers, value);
+        }
+        public Rigidbody2D rb
+        {
+            get => GetObjectField<Rigidbody2D>(NativeFieldInfoPtr_rb);
+            set => SetObjectField(NativeFieldInfoPtr_rb, value);
+        }
+        /// <summary>
+        /// A native float array; replacing it swaps the whole array reference, while writing into
+        /// its elements changes the array the game holds.
+        /// </summary>
+        public Il2CppStructArray<float> attackAdder
+        {
+            get => GetObjectField<Il2CppStructArray<float>>(NativeFieldInfoPtr_attackAdder);
+            set => SetObjectField(NativeFieldInfoPtr_attackAdder, value);
+        }
+        public float exchangeSpeed
+        {
+            get => GetValueField<float>(NativeFieldInfoPtr_exchangeSpeed);
+            set => SetValueField(NativeFieldInfoPtr_exchangeSpeed, value);
+        }
+        public float fallSpeed
+        {
+            get => GetValueField<float>(NativeFieldInfoPtr_fallSpeed);
+            set => SetValueField(NativeFieldInfoPtr_fallSpeed, value);
+        }
+        public bool falling
+        {
+            get => GetValueField<bool>(NativeFieldInfoPtr_falling);
+            set => SetValueField(NativeFieldInfoPtr_falling, value);
+        }
+        public bool regeneration
+        {
+            get => GetValueField<bool>(NativeFieldInfoPtr_regeneration);
+            set => SetValueField(NativeFieldInfoPtr_regeneration, value);
+        }
+        public Transform shoot
+        {
+            get => GetObjectField<Transform>(NativeFieldInfoPtr_shoot);
+            set => SetObjectField(NativeFieldInfoPtr_shoot, value);
+        }
+
+        /// <summary>
+        /// Computes the raw address of a native field: object base pointer plus the field's offset
+        /// from its IL2CPP field info. Throws instead of returning null when this wrapper has no
+        /// native object.
+        /// </summary>
+        private unsafe byte* FieldAddress(nint fieldInfo)
+        {
+            return (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(fieldInfo);
+        }
+
+        /// <summary>
+        /// Reads the field in place with no copy through IL2CPP. T must match the native field's
+        /// size and layout, or the read spans neighbouring fields.
+        /// </summary>
+        private unsafe T GetValueField<T>(nint fieldInfo) where T : unmanaged
+        {
+            return *(T*)FieldAddress(fieldInfo);
+        }
+
+        private unsafe void SetValueField<T>(nint fieldInfo, T value) where T : unmanaged
+        {
+            *(T*)FieldAddress(fieldInfo) = value;
+        }
+
+        /// <summary>
+        /// Reads the stored object pointer; a zero pointer maps to null, otherwise the pool
+        /// supplies a managed wrapper for the native object.
+        /// </summary>
+        private unsafe T GetObjectField<T>(nint fieldInfo) where T : Il2CppObjectBase
+        {
+            nint value = *(nint*)FieldAddress(fieldInfo);
+            return value == 0 ? null : Il2CppObjectPool.Get<T>(value);
+        }
+
+        /// <summary>
+        /// Object fields are written through the GC write barrier rather than a raw store, so the
+        /// IL2CPP collector sees the new reference. A null value stores a zero pointer.
+        /// </summary>
+        private void SetObjectField(nint fieldInfo, Il2CppObjectBase value)
+        {
+            nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(fieldInfo), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+
+        /// <summary>
+        /// The attribute maps this enum to the native DamageType. Values must keep the native
+        /// numbering because they cross the boundary as plain integers.
+        /// </summary>
+        [Il2CppInterop.Common.Attributes.OriginalNameAttribute("Assembly-CSharp.dll", "", "DamageType")]
+        public enum DamageType
+        {
+            Default = 0,
+            CherryExplode = 1,
+            JackboxExplode = 2,
+            UltimateTallNutAll = 3,
+        }
+
+        /// <summary>
+        /// Numbering is fixed to the native DieReason values; renaming a member is harmless but
+        /// renumbering breaks matching with game code.
+        /// </summary>
+        [Il2CppInterop.Common.Attributes.OriginalNameAttribute("Assembly-CSharp.dll", "", "DieReason")]
+        public enum DieReason
+        {
+            Default = 0,
+            ByWheat = 1,
+            ByMix = 2,
+            ByDisMix = 3,
+            ByLevelUp = 4,
+            BySteal = 5,
+            ByBejeweled = 6,
+            ByShovel = 7,
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using UnityEngine;
+
+/// <summary>
+/// Serializable so Unity's inspector shows and saves it when embedded.
+/// </summary>
+[System.Serializable]
+public class Parameter
+{
+	public ZombieBoss boss;
+}
+
+public class BossStatusManager : MonoBehaviour
+{
+}
+
+public class IdleState
+{
+}
+
+public interface IState
+{
+	public abstract void OnEnter();
+
+	public abstract void OnUpdate();
+
+	public abstract void OnExit();
+
+}
