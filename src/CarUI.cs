@@ -39,7 +39,7 @@ public unsafe class CarUI : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception = 0;
         void** arguments = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
         // Turns a native exception caught by the invoke into a managed throw, so failures are not
         // silently dropped.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -51,7 +51,7 @@ public unsafe class CarUI : MonoBehaviour
     {
         nint exception = 0;
         void** arguments = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -27,7 +27,7 @@ public unsafe class CarWall : MonoBehaviour
     {
         nint exception = 0;
         void** arguments = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

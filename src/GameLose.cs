@@ -25,7 +25,7 @@ public class GameLose : MonoBehaviour
 		nint* value = stackalloc nint[1];
 		*value = IL2CPP.Il2CppObjectBaseToPtr(collision);
 		nint exc = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerEnter2D_Private_Void_Collider2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerEnter2D_Private_Void_Collider2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out exc);
 		// Turns any exception the native call reported into a managed one, so failures never pass
 		// silently.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -39,7 +39,7 @@ public class GameLose : MonoBehaviour
 		nint exc = default(nint);
 		// No argument array is needed because the native constructor takes no parameters.
 		nint* param = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
