@@ -2,6 +2,11 @@ using Il2CppInterop.Common.Attributes;
 
 namespace Il2Cpp;
 
+[OriginalName("Assembly-CSharp.dll", "", "Achievement")]
+public enum Achievement
+{
+}
+
 /// <summary>
 /// Values mirror the game's compiled enum; members are numbered from 0 in order, so inserting or
 /// reordering a member shifts every later value.
@@ -27,6 +32,11 @@ public enum BoxType
 	Water,
 	Dirt,
 	Roof
+}
+
+[OriginalName("Assembly-CSharp.dll", "", "BucketType")]
+public enum BucketType
+{
 }
 
 [OriginalName("Assembly-CSharp.dll", "", "BulletType")]
@@ -237,6 +247,11 @@ public enum GridType
 	Dirt
 }
 
+[OriginalName("Assembly-CSharp.dll", "", "KnockBackReason")]
+public enum KnockBackReason
+{
+}
+
 [OriginalName("Assembly-CSharp.dll", "", "LevelType")]
 public enum LevelType
 {
@@ -294,6 +309,16 @@ public enum PlantTimer
 	TakeDamagePreSecond
 }
 
+[OriginalName("Assembly-CSharp.dll", "", "PlantType")]
+public enum PlantType
+{
+}
+
+[OriginalName("Assembly-CSharp.dll", "", "SceneType")]
+public enum SceneType
+{
+}
+
 [OriginalName("Assembly-CSharp.dll", "", "SunType")]
 public enum SunType
 {
@@ -311,4 +336,9 @@ public enum Towards
 {
 	Left,
 	Right
+}
+
+[OriginalName("Assembly-CSharp.dll", "", "ZombieType")]
+public enum ZombieType
+{
 }

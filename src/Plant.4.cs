@@ -178,50 +178,6 @@ namespace Il2Cpp
         }
 
         /// <summary>
-        /// Computes the raw address of a native field: object base pointer plus the field's offset
-        /// from its IL2CPP field info. Throws instead of returning null when this wrapper has no
-        /// native object.
-        /// </summary>
-        private unsafe byte* FieldAddress(nint fieldInfo)
-        {
-            return (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(fieldInfo);
-        }
-
-        /// <summary>
-        /// Reads the field in place with no copy through IL2CPP. T must match the native field's
-        /// size and layout, or the read spans neighbouring fields.
-        /// </summary>
-        private unsafe T GetValueField<T>(nint fieldInfo) where T : unmanaged
-        {
-            return *(T*)FieldAddress(fieldInfo);
-        }
-
-        private unsafe void SetValueField<T>(nint fieldInfo, T value) where T : unmanaged
-        {
-            *(T*)FieldAddress(fieldInfo) = value;
-        }
-
-        /// <summary>
-        /// Reads the stored object pointer; a zero pointer maps to null, otherwise the pool
-        /// supplies a managed wrapper for the native object.
-        /// </summary>
-        private unsafe T GetObjectField<T>(nint fieldInfo) where T : Il2CppObjectBase
-        {
-            nint value = *(nint*)FieldAddress(fieldInfo);
-            return value == 0 ? null : Il2CppObjectPool.Get<T>(value);
-        }
-
-        /// <summary>
-        /// Object fields are written through the GC write barrier rather than a raw store, so the
-        /// IL2CPP collector sees the new reference. A null value stores a zero pointer.
-        /// </summary>
-        private void SetObjectField(nint fieldInfo, Il2CppObjectBase value)
-        {
-            nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(fieldInfo), IL2CPP.Il2CppObjectBaseToPtr(value));
-        }
-
-        /// <summary>
         /// The attribute maps this enum to the native DamageType. Values must keep the native
         /// numbering because they cross the boundary as plain integers.
         /// </summary>

@@ -1,3 +1,4 @@
+using Il2Cpp;
 using UnityEngine;
 
 /// <summary>

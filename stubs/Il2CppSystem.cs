@@ -1,5 +1,6 @@
 // Stand-in for the engine's interop types of the game's own base library (Il2CppSystem,
-// Il2CppSystem.Collections.Generic) and of TextMeshPro (Il2CppTMPro): plain wrappers over native objects.
+// Il2CppSystem.Collections, Il2CppSystem.Collections.Generic) and of TextMeshPro (Il2CppTMPro): plain
+// wrappers over native objects.
 using System;
 using Il2CppInterop.Runtime.InteropTypes;
 
@@ -36,6 +37,17 @@ namespace Il2CppSystem
     public sealed class Predicate<T> : Object
     {
         public Predicate(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}
+
+namespace Il2CppSystem.Collections
+{
+    /// <summary>A native enumerator, such as the one a coroutine returns.</summary>
+    public class IEnumerator : Object
+    {
+        public IEnumerator(IntPtr pointer) : base(pointer)
         {
         }
     }

@@ -125,6 +125,38 @@ namespace UnityEngine
     }
 
     [StructLayout(LayoutKind.Sequential)]
+    public struct Color
+    {
+        public float r;
+        public float g;
+        public float b;
+        public float a;
+
+        public Color(float r, float g, float b, float a)
+        {
+            this.r = r;
+            this.g = g;
+            this.b = b;
+            this.a = a;
+        }
+    }
+
+    /// <summary>The state an animator hands to a state machine behaviour, with the engine's fields.</summary>
+    [StructLayout(LayoutKind.Sequential)]
+    public struct AnimatorStateInfo
+    {
+        public int m_Name;
+        public int m_Path;
+        public int m_FullPath;
+        public float m_NormalizedTime;
+        public float m_Length;
+        public float m_Speed;
+        public float m_SpeedMultiplier;
+        public int m_Tag;
+        public int m_Loop;
+    }
+
+    [StructLayout(LayoutKind.Sequential)]
     public struct LayerMask
     {
         public int m_Mask;
