@@ -392,6 +392,37 @@ namespace Il2Cpp
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
+        /// <summary>
+        /// The enum is passed by address, as value arguments are. The name keeps the native
+        /// spelling.
+        /// </summary>
+        public unsafe void AddDiabledPlant(PlantType plantType)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = (IntPtr)(&plantType);
+            IL2CPP.il2cpp_runtime_invoke(CustomData.NativeMethodInfoPtr_AddDiabledPlant_Public_Void_PlantType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
+            Il2CppException.RaiseExceptionIfNecessary(ex);
+        }
+
+        public unsafe void AddAppearZombie(ZombieType zombieType)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = (IntPtr)(&zombieType);
+            IL2CPP.il2cpp_runtime_invoke(CustomData.NativeMethodInfoPtr_AddAppearZombie_Public_Void_ZombieType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
+            Il2CppException.RaiseExceptionIfNecessary(ex);
+        }
+
+        public unsafe void RemoveAppearZombie(ZombieType zombieType)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = (IntPtr)(&zombieType);
+            IL2CPP.il2cpp_runtime_invoke(CustomData.NativeMethodInfoPtr_RemoveAppearZombie_Public_Void_ZombieType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
+            Il2CppException.RaiseExceptionIfNecessary(ex);
+        }
+
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 51357, XrefRangeEnd = 51361, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void SetAppearZombie()

@@ -193,6 +193,30 @@ public unsafe class GardenUI : MonoBehaviour
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
+	public void MovePlant(GardenPlant plant, bool onGlove)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* ptr = stackalloc IntPtr[2];
+		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(plant);
+		ptr[1] = (IntPtr)(&onGlove);
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MovePlant_Private_Void_GardenPlant_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public void TryMixPlant(GardenPlant plant1, GardenPlant plant2, int index1, int index2)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* ptr = stackalloc IntPtr[4];
+		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(plant1);
+		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(plant2);
+		ptr[2] = (IntPtr)(&index1);
+		ptr[3] = (IntPtr)(&index2);
+		IntPtr exc = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryMixPlant_Private_Void_GardenPlant_GardenPlant_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 60800, XrefRangeEnd = 60817, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public void LeftClickWithNothing()

@@ -487,6 +487,19 @@ public class MixData : Il2CppSystem.Object
 	}
 
 	/// <summary>
+	/// Public per-level setup. The level is passed by the address of a local, as value arguments
+	/// are.
+	/// </summary>
+	public unsafe static void SetPlants(int level)
+	{
+		IntPtr obj;
+		IntPtr* ptr = stackalloc IntPtr[1];
+		*ptr = (IntPtr)(&level);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlants_Public_Static_Void_Int32_0, IntPtr.Zero, (void**)ptr, out obj);
+		Il2CppException.RaiseExceptionIfNecessary(obj);
+	}
+
+	/// <summary>
 	/// Private per-level setup. Calling it runs the same native code the game uses, with no level
 	/// check on this side.
 	/// </summary>

@@ -35,6 +35,18 @@ namespace Il2Cpp
         }
 
         /// <summary>
+        /// Passes the int by address, as every value argument is passed to the runtime.
+        /// </summary>
+        public static unsafe void SetBox(int level)
+        {
+            IntPtr intPtr;
+            IntPtr* intPtr2 = stackalloc IntPtr[(int)1];
+            *intPtr2 = (IntPtr)(&level);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(TowerMgr.NativeMethodInfoPtr_SetBox_Public_Static_Void_Int32_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+
+        /// <summary>
         /// Hands the board to the native Tower3 routine.
         /// </summary>
         [CallerCount(0)]
@@ -90,6 +102,69 @@ namespace Il2Cpp
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(board);
             IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(TowerMgr.NativeMethodInfoPtr_Tower6_Private_Static_Void_Board_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+
+        /// <summary>
+        /// Four argument slots in native order. The enum is passed by address like the ints, and
+        /// the boxed int result is unboxed.
+        /// </summary>
+        public static unsafe int GetZombieRow(int level, int row, int index, ZombieType zombieType)
+        {
+            IntPtr intPtr;
+            IntPtr* intPtr2 = stackalloc IntPtr[(int)4];
+            intPtr2[0] = (IntPtr)(&level);
+            intPtr2[1] = (IntPtr)(&row);
+            intPtr2[2] = (IntPtr)(&index);
+            intPtr2[3] = (IntPtr)(&zombieType);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(TowerMgr.NativeMethodInfoPtr_GetZombieRow_Public_Static_Int32_Int32_Int32_Int32_ZombieType_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            return *(int*)IL2CPP.il2cpp_object_unbox(intPtr3);
+        }
+
+        public static unsafe float GetZombieX(int level, int row)
+        {
+            IntPtr intPtr;
+            IntPtr* intPtr2 = stackalloc IntPtr[(int)2];
+            intPtr2[0] = (IntPtr)(&level);
+            intPtr2[1] = (IntPtr)(&row);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(TowerMgr.NativeMethodInfoPtr_GetZombieX_Public_Static_Single_Int32_Int32_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            return *(float*)IL2CPP.il2cpp_object_unbox(intPtr3);
+        }
+
+        /// <summary>
+        /// The zombie goes in as its object pointer, between the two ints passed by address.
+        /// </summary>
+        public static unsafe void SetZombiePosition(int level, Zombie zombie, int row)
+        {
+            IntPtr intPtr;
+            IntPtr* intPtr2 = stackalloc IntPtr[(int)3];
+            intPtr2[0] = (IntPtr)(&level);
+            intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(zombie);
+            intPtr2[2] = (IntPtr)(&row);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(TowerMgr.NativeMethodInfoPtr_SetZombiePosition_Public_Static_Void_Int32_Zombie_Int32_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+
+        public static unsafe bool LeftZombie(ZombieType zombieType)
+        {
+            IntPtr intPtr;
+            IntPtr* intPtr2 = stackalloc IntPtr[(int)1];
+            *intPtr2 = (IntPtr)(&zombieType);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(TowerMgr.NativeMethodInfoPtr_LeftZombie_Private_Static_Boolean_ZombieType_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr3);
+        }
+
+        public static unsafe ZombieType GetZombieType(int level, ZombieType zombieType)
+        {
+            IntPtr intPtr;
+            IntPtr* intPtr2 = stackalloc IntPtr[(int)2];
+            intPtr2[0] = (IntPtr)(&level);
+            intPtr2[1] = (IntPtr)(&zombieType);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(TowerMgr.NativeMethodInfoPtr_GetZombieType_Public_Static_ZombieType_Int32_ZombieType_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            return *(ZombieType*)IL2CPP.il2cpp_object_unbox(intPtr3);
         }
 
         /// <summary>

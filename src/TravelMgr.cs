@@ -103,6 +103,137 @@ public class TravelMgr : UnityEngine.MonoBehaviour
     }
 
     /// <summary>
+    /// Runs the native unlock for the travel plant at index. The int is passed by address.
+    /// </summary>
+    public unsafe void UnlockPlantData(int index)
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr;
+        // One slot holding the address of the int, not its value.
+        IntPtr* ptr = stackalloc IntPtr[1];
+        *ptr = (IntPtr)(&index);
+        var ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.TravelMgr.NativeMethodInfoPtr_UnlockPlantData_Public_Void_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    /// <summary>
+    /// Same call shape as UnlockPlantData.
+    /// </summary>
+    public unsafe void UpgradeUltimatePlantData(int index)
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr;
+        // One slot holding the address of the int, not its value.
+        IntPtr* ptr = stackalloc IntPtr[1];
+        *ptr = (IntPtr)(&index);
+        var ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.TravelMgr.NativeMethodInfoPtr_UpgradeUltimatePlantData_Public_Void_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    /// <summary>
+    /// Same call shape as UnlockPlantData.
+    /// </summary>
+    public unsafe void DebuffData(int index)
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr;
+        // One slot holding the address of the int, not its value.
+        IntPtr* ptr = stackalloc IntPtr[1];
+        *ptr = (IntPtr)(&index);
+        var ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.TravelMgr.NativeMethodInfoPtr_DebuffData_Public_Void_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    /// <summary>
+    /// Same call shape as UnlockPlantData.
+    /// </summary>
+    public unsafe void UpgradeAdvancedPlantData(int index)
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr;
+        // One slot holding the address of the int, not its value.
+        IntPtr* ptr = stackalloc IntPtr[1];
+        *ptr = (IntPtr)(&index);
+        var ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.TravelMgr.NativeMethodInfoPtr_UpgradeAdvancedPlantData_Public_Void_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    /// <summary>
+    /// Returns the native text for the entry at index.
+    /// </summary>
+    public unsafe static string GetUnlockText(int index)
+    {
+        IntPtr intPtr;
+        IntPtr* ptr = stackalloc IntPtr[1];
+        *ptr = (IntPtr)(&index);
+        // Static, so no instance is passed.
+        var ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.TravelMgr.NativeMethodInfoPtr_GetUnlockText_Public_Static_String_Int32_0, IntPtr.Zero, (void**)ptr, out intPtr);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        // The native string is copied into a managed one; a null string stays null.
+        return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ptr2);
+    }
+
+    /// <summary>
+    /// Same call shape as GetUnlockText.
+    /// </summary>
+    public unsafe static string GetUltimateText(int index)
+    {
+        IntPtr intPtr;
+        IntPtr* ptr = stackalloc IntPtr[1];
+        *ptr = (IntPtr)(&index);
+        // Static, so no instance is passed.
+        var ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.TravelMgr.NativeMethodInfoPtr_GetUltimateText_Public_Static_String_Int32_0, IntPtr.Zero, (void**)ptr, out intPtr);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        // The native string is copied into a managed one; a null string stays null.
+        return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ptr2);
+    }
+
+    /// <summary>
+    /// Same call shape as GetUnlockText.
+    /// </summary>
+    public unsafe static string GetAdvancedText(int index)
+    {
+        IntPtr intPtr;
+        IntPtr* ptr = stackalloc IntPtr[1];
+        *ptr = (IntPtr)(&index);
+        // Static, so no instance is passed.
+        var ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.TravelMgr.NativeMethodInfoPtr_GetAdvancedText_Public_Static_String_Int32_0, IntPtr.Zero, (void**)ptr, out intPtr);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        // The native string is copied into a managed one; a null string stays null.
+        return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ptr2);
+    }
+
+    /// <summary>
+    /// Same call shape as GetUnlockText.
+    /// </summary>
+    public unsafe static string GetDebuffText(int index)
+    {
+        IntPtr intPtr;
+        IntPtr* ptr = stackalloc IntPtr[1];
+        *ptr = (IntPtr)(&index);
+        // Static, so no instance is passed.
+        var ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.TravelMgr.NativeMethodInfoPtr_GetDebuffText_Public_Static_String_Int32_0, IntPtr.Zero, (void**)ptr, out intPtr);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        // The native string is copied into a managed one; a null string stays null.
+        return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ptr2);
+    }
+
+    /// <summary>
+    /// Instance method, unlike the other text getters. Both ints are passed by address, in order.
+    /// </summary>
+    public unsafe string GetText(int type, int index)
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr;
+        IntPtr* ptr = stackalloc IntPtr[2];
+        ptr[0] = (IntPtr)(&type);
+        ptr[1] = (IntPtr)(&index);
+        var ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.TravelMgr.NativeMethodInfoPtr_GetText_Public_String_Int32_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ptr2);
+    }
+
+    /// <summary>
     /// Allocates a fresh native object, wraps it, then runs the native constructor on it. The
     /// allocation has to come first because the invoke needs the object's pointer.
     /// </summary>
