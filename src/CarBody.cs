@@ -51,6 +51,26 @@ public class CarBody : CarObject
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
+	public unsafe void InitWheel(float x, float y)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = (IntPtr)(&x);
+		args[1] = (IntPtr)(&y);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitWheel_Public_Void_Single_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void InitWeaponPos(float x, float y)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = (IntPtr)(&x);
+		args[1] = (IntPtr)(&y);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitWeaponPos_Public_Void_Single_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 10710, XrefRangeEnd = 10723, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe CarBody()

@@ -89,6 +89,22 @@ namespace Il2Cpp
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
+        public unsafe CarBullet SetBullet(Vector2 position, GameObject bulletPrefab, int damage, Car car)
+        {
+            IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            // The position and damage are passed by address, the prefab and the car as object
+            // pointers, in the native parameter order.
+            IntPtr* args = stackalloc IntPtr[4];
+            args[0] = (IntPtr)(&position);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(bulletPrefab);
+            args[2] = (IntPtr)(&damage);
+            args[3] = IL2CPP.Il2CppObjectBaseToPtr(car);
+            IntPtr exception;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetBullet_Public_CarBullet_Vector2_GameObject_Int32_Car_0, self, (void**)args, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<CarBullet>(result);
+        }
+
         [CallerCount(25)]
         [CachedScanResults(RefRangeStart = 6, RefRangeEnd = 31, XrefRangeStart = 6, XrefRangeEnd = 31, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe CarManager() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CarManager>.NativeClassPtr))

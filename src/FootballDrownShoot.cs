@@ -19,6 +19,21 @@ public class FootballDrownShoot : StateMachineBehaviour
 	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
 	/// <summary>
+	/// Runs the native OnStateExit, looked up on the object's own class. The state info and layer
+	/// index are value types and are passed by address.
+	/// </summary>
+	public unsafe virtual void OnStateExit(Animator animator, AnimatorStateInfo stateInfo, int layerIndex)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IntPtr* args = stackalloc IntPtr[3];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)animator);
+		args[1] = (IntPtr)(&stateInfo);
+		args[2] = (IntPtr)(&layerIndex);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_OnStateExit_Public_Virtual_Void_Animator_AnimatorStateInfo_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	/// <summary>
 	/// Creates a new native object and runs its native constructor. A failure inside the native
 	/// constructor is rethrown.
 	/// </summary>

@@ -236,6 +236,16 @@ public class Garage : MonoBehaviour
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
+	public unsafe void ClickWithNothingEvent(Vector2 position)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		// A value-type argument is passed as the address of the value.
+		IntPtr* intPtr = stackalloc IntPtr[1];
+		*intPtr = (IntPtr)(&position);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClickWithNothingEvent_Private_Void_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 10978, XrefRangeEnd = 10986, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void SellObject(CarObject carObject)
@@ -247,6 +257,37 @@ public class Garage : MonoBehaviour
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(carObject);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SellObject_Public_Void_CarObject_0, ((Il2CppObjectBase)this).Pointer, (void**)intPtr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe CarBody CreateCarBody(CarBodyType type)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		// The enum is passed by address; the native method returns the new object, or null.
+		IntPtr* intPtr = stackalloc IntPtr[1];
+		*intPtr = (IntPtr)(&type);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateCarBody_Public_CarBody_CarBodyType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<CarBody>(result);
+	}
+
+	public unsafe CarWeapon CreateCarWeapon(CarWeaponType type)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* intPtr = stackalloc IntPtr[1];
+		*intPtr = (IntPtr)(&type);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateCarWeapon_Public_CarWeapon_CarWeaponType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<CarWeapon>(result);
+	}
+
+	public unsafe CarWheel CreateCarWheel(CarWheelType type)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* intPtr = stackalloc IntPtr[1];
+		*intPtr = (IntPtr)(&type);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateCarWheel_Public_CarWheel_CarWheelType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<CarWheel>(result);
 	}
 
 	[CallerCount(0)]

@@ -134,6 +134,19 @@ public class UltimateJacksonTurn : MonoBehaviour
 	}
 
 	/// <summary>
+	/// Runs the native SummonZombie. Both value arguments are passed by address.
+	/// </summary>
+	public unsafe void SummonZombie(float x, int row)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = (IntPtr)(&x);
+		args[1] = (IntPtr)(&row);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SummonZombie_Private_Void_Single_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	/// <summary>
 	/// Allocates a fresh native object and runs its native constructor. To wrap an object that
 	/// already exists, use the IntPtr constructor.
 	/// </summary>

@@ -20,6 +20,50 @@ public class UltimateMachineNutZombie : SuperMachineNutZombie
 
 	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
+	public unsafe virtual void SetMindControl(int mode)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		nint* ptr = stackalloc nint[1];
+		ptr[0] = (nint)(&mode);
+		nint exc = default(nint);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_SetMindControl_Public_Virtual_Void_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe virtual int GetDamage(int damage, bool flag)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		nint* ptr = stackalloc nint[2];
+		ptr[0] = (nint)(&damage);
+		ptr[1] = (nint)(&flag);
+		nint exc = default(nint);
+		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_GetDamage_Public_Virtual_Int32_Int32_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(int*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	public unsafe virtual bool Instead(int damage)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		nint* ptr = stackalloc nint[1];
+		ptr[0] = (nint)(&damage);
+		nint exc = default(nint);
+		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Instead_Protected_Virtual_Boolean_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	public unsafe virtual void Charred(int damage, bool flag)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		nint* ptr = stackalloc nint[2];
+		ptr[0] = (nint)(&damage);
+		ptr[1] = (nint)(&flag);
+		nint exc = default(nint);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_Charred_Public_Virtual_Void_Int32_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 0L, XrefRangeEnd = 0L, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe UltimateMachineNutZombie()
