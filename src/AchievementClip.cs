@@ -285,6 +285,19 @@ namespace Il2Cpp
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
+        public unsafe void SetText(Il2CppTMPro.TextMeshProUGUI text, byte index)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr;
+            // The text object goes in as its pointer; the byte goes in by address, like every
+            // value argument.
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(text);
+            args[1] = (IntPtr)(&index);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AchievementClip.NativeMethodInfoPtr_SetText_Private_Void_TextMeshProUGUI_Byte_0, base.Pointer, (void**)args, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 11614, XrefRangeEnd = 11619, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void OnMouseEnter()

@@ -65,6 +65,27 @@ namespace Il2Cpp
 			}
 		}
 
+		public unsafe static bool CheckAchievement(Achievement achievement)
+		{
+			IntPtr zero;
+			// The enum is passed by address; the static target takes no instance.
+			IntPtr* args = stackalloc IntPtr[1];
+			args[0] = (IntPtr)(&achievement);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(AchievementManager.NativeMethodInfoPtr_CheckAchievement_Public_Static_Boolean_Achievement_0, IntPtr.Zero, (void**)args, out zero);
+			Il2CppException.RaiseExceptionIfNecessary(zero);
+			// The bool comes back boxed and is read from inside the box.
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+		}
+
+		public unsafe static void UnlockAchievement(Achievement achievement)
+		{
+			IntPtr zero;
+			IntPtr* args = stackalloc IntPtr[1];
+			args[0] = (IntPtr)(&achievement);
+			IL2CPP.il2cpp_runtime_invoke(AchievementManager.NativeMethodInfoPtr_UnlockAchievement_Public_Static_Void_Achievement_0, IntPtr.Zero, (void**)args, out zero);
+			Il2CppException.RaiseExceptionIfNecessary(zero);
+		}
+
 		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 6, RefRangeEnd = 31, XrefRangeStart = 6, XrefRangeEnd = 31, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		[Il2CppInterop.Common.Attributes.CallerCount(25)]
 		public unsafe AchievementManager() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AchievementManager>.NativeClassPtr))

@@ -155,6 +155,17 @@ public class AchievementText : MonoBehaviour
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
+	public unsafe void ShowText(string text, float time)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		// The string goes in as a native string, the float by address.
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = IL2CPP.ManagedStringToIl2Cpp(text);
+		args[1] = (IntPtr)(&time);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowText_Public_Void_String_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	/// <summary>
 	/// Allocates a fresh native object and then runs its native constructor. To wrap an object that
 	/// already exists, use the IntPtr constructor.

@@ -54,6 +54,16 @@ namespace Il2Cpp
 			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ClgLevelMgr>.NativeClassPtr, 100667159);
 		}
 
+		public unsafe void ChangePage(int page)
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			// The page number is passed by address, as the native side reads value arguments.
+			nint* args = stackalloc nint[1];
+			args[0] = (nint)(&page);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ChangePage_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
 		[CallerCount(25)]
 		[CachedScanResults(RefRangeStart = 6, RefRangeEnd = 31, XrefRangeStart = 6, XrefRangeEnd = 31, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe ClgLevelMgr()

@@ -363,6 +363,20 @@ public class InGameUIMgr : MonoBehaviour
 		}
 
 		/// <summary>
+		/// Allocates a new native coroutine object and runs its native constructor with the
+		/// starting state, passed by address.
+		/// </summary>
+		public unsafe _MoveCard_d__39(int state)
+			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<_MoveCard_d__39>.NativeClassPtr))
+		{
+			IntPtr intPtr = default(IntPtr);
+			void** ptr = stackalloc void*[1];
+			*ptr = &state;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		}
+
+		/// <summary>
 		/// Wraps an existing native coroutine object at this address without running any native
 		/// constructor.
 		/// </summary>
@@ -1464,6 +1478,20 @@ public class InGameUIMgr : MonoBehaviour
 	}
 
 	/// <summary>
+	/// The plant type is passed by address; the native answer comes back boxed.
+	/// </summary>
+	public unsafe bool UnlockCard(PlantType plantType)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr = default(IntPtr);
+		void** ptr = stackalloc void*[1];
+		*ptr = &plantType;
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnlockCard_Public_Boolean_PlantType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(val);
+	}
+
+	/// <summary>
 	/// Forwards Unity's Start; the native method sets up the UI state for the battle.
 	/// </summary>
 	[CallerCount(0)]
@@ -1473,6 +1501,20 @@ public class InGameUIMgr : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	/// <summary>
+	/// The card goes in as its pointer and the flag by address, in parameter order.
+	/// </summary>
+	public unsafe void AddCardToBank(GameObject card, bool quick)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr = default(IntPtr);
+		void** ptr = stackalloc void*[2];
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(card);
+		ptr[1] = &quick;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddCardToBank_Public_Void_GameObject_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -1490,6 +1532,21 @@ public class InGameUIMgr : MonoBehaviour
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(card);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveCardFromBank_Public_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	/// <summary>
+	/// Returns the native coroutine that moves the card; the caller runs it, this call does not.
+	/// </summary>
+	public unsafe Il2CppSystem.Collections.IEnumerator MoveCard(GameObject card, bool quick)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr = default(IntPtr);
+		void** ptr = stackalloc void*[2];
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(card);
+		ptr[1] = &quick;
+		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveCard_Private_IEnumerator_GameObject_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		return num == nint.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(num);
 	}
 
 	/// <summary>

@@ -115,6 +115,18 @@ public class Portal : MonoBehaviour
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
+    public static unsafe Portal CreatePortal(int row, int column)
+    {
+        IntPtr exception;
+        // Row and column go in by address; the static target takes no instance.
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = (IntPtr)(&row);
+        args[1] = (IntPtr)(&column);
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreatePortal_Public_Static_Portal_Int32_Int32_0, IntPtr.Zero, (void**)args, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Portal>(value);
+    }
+
     // Allocates a new native Portal and then runs its native constructor on it. Allocation alone
     // would leave the constructor's setup undone.
     [CallerCount(25)]

@@ -123,6 +123,52 @@ public class UIMgr : UnityEngine.MonoBehaviour
         Il2Cpp.UIMgr.NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.UIMgr>.NativeClassPtr, 100667467);
     }
     
+    public static unsafe void EnterGame(int level, int mode)
+    {
+        System.IntPtr exc = default;
+        // Value arguments are passed by address: each slot holds a pointer to the local copy,
+        // which stays valid only until this method returns.
+        System.IntPtr* ptr = stackalloc System.IntPtr[2];
+        ptr[0] = (System.IntPtr)(&level);
+        ptr[1] = (System.IntPtr)(&mode);
+        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_EnterGame_Public_Static_Void_Int32_Int32_0, System.IntPtr.Zero, ((void**)ptr), out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+    
+    public static unsafe void EnterTravelGame(int level, int mode, int index, bool flag)
+    {
+        System.IntPtr exc = default;
+        // An overload of the parameterless EnterTravelGame below; this one binds its own handle.
+        System.IntPtr* ptr = stackalloc System.IntPtr[4];
+        ptr[0] = (System.IntPtr)(&level);
+        ptr[1] = (System.IntPtr)(&mode);
+        ptr[2] = (System.IntPtr)(&index);
+        ptr[3] = (System.IntPtr)(&flag);
+        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_EnterTravelGame_Public_Static_Void_Int32_Int32_Int32_Boolean_0, System.IntPtr.Zero, ((void**)ptr), out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+    
+    public static unsafe Il2Cpp.SceneType GetSceneType(int level, int mode)
+    {
+        System.IntPtr exc = default;
+        System.IntPtr* ptr = stackalloc System.IntPtr[2];
+        ptr[0] = (System.IntPtr)(&level);
+        ptr[1] = (System.IntPtr)(&mode);
+        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_GetSceneType_Public_Static_SceneType_Int32_Int32_0, System.IntPtr.Zero, ((void**)ptr), out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        // The enum comes back boxed; its value is read from inside the box.
+        return *(Il2Cpp.SceneType*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
+    }
+    
+    public static unsafe void EnterIZGame(int level)
+    {
+        System.IntPtr exc = default;
+        System.IntPtr* ptr = stackalloc System.IntPtr[1];
+        ptr[0] = (System.IntPtr)(&level);
+        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_EnterIZGame_Private_Static_Void_Int32_0, System.IntPtr.Zero, ((void**)ptr), out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+    
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(4)]
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 69743, RefRangeEnd = 69747, XrefRangeStart = 69701, XrefRangeEnd = 69743, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public static unsafe void EnterMainMenu()
@@ -236,6 +282,24 @@ public class UIMgr : UnityEngine.MonoBehaviour
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
+    public static unsafe void EnterPauseMenu(int mode)
+    {
+        System.IntPtr exc = default;
+        System.IntPtr* ptr = stackalloc System.IntPtr[1];
+        ptr[0] = (System.IntPtr)(&mode);
+        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_EnterPauseMenu_Public_Static_Void_Int32_0, System.IntPtr.Zero, ((void**)ptr), out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+    
+    public static unsafe void EVEAuto(int level)
+    {
+        System.IntPtr exc = default;
+        System.IntPtr* ptr = stackalloc System.IntPtr[1];
+        ptr[0] = (System.IntPtr)(&level);
+        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_EVEAuto_Public_Static_Void_Int32_0, System.IntPtr.Zero, ((void**)ptr), out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+    
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(2)]
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 70138, RefRangeEnd = 70140, XrefRangeStart = 70107, XrefRangeEnd = 70138, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public static unsafe void BackToGame(UnityEngine.GameObject menu)
@@ -326,6 +390,16 @@ public class UIMgr : UnityEngine.MonoBehaviour
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
+    public static unsafe void EnterAlmanac(bool first, bool second)
+    {
+        System.IntPtr exc = default;
+        System.IntPtr* ptr = stackalloc System.IntPtr[2];
+        ptr[0] = (System.IntPtr)(&first);
+        ptr[1] = (System.IntPtr)(&second);
+        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_EnterAlmanac_Public_Static_Void_Boolean_Boolean_0, System.IntPtr.Zero, ((void**)ptr), out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+    
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(1)]
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 70341, RefRangeEnd = 70342, XrefRangeStart = 70324, XrefRangeEnd = 70341, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public static unsafe void LookPlant()
@@ -360,6 +434,28 @@ public class UIMgr : UnityEngine.MonoBehaviour
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
+    public static unsafe string GetMapName(int level, int mode)
+    {
+        System.IntPtr exc = default;
+        System.IntPtr* ptr = stackalloc System.IntPtr[2];
+        ptr[0] = (System.IntPtr)(&level);
+        ptr[1] = (System.IntPtr)(&mode);
+        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_GetMapName_Private_Static_String_Int32_Int32_0, System.IntPtr.Zero, ((void**)ptr), out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        // The native string is copied into a managed one; a zero pointer becomes null.
+        return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ret);
+    }
+    
+    public static unsafe string GetTowerDefenceMap(int level)
+    {
+        System.IntPtr exc = default;
+        System.IntPtr* ptr = stackalloc System.IntPtr[1];
+        ptr[0] = (System.IntPtr)(&level);
+        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_GetTowerDefenceMap_Private_Static_String_Int32_0, System.IntPtr.Zero, ((void**)ptr), out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ret);
+    }
+    
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(1)]
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 70532, RefRangeEnd = 70533, XrefRangeStart = 70481, XrefRangeEnd = 70532, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public static unsafe void EnterGarden()
@@ -368,6 +464,16 @@ public class UIMgr : UnityEngine.MonoBehaviour
         System.IntPtr ptr = System.IntPtr.Zero;
         // Static and parameterless, so the target and argument pointers are both zero.
         System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_EnterGarden_Public_Static_Void_0, System.IntPtr.Zero, ((void**)ptr), out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+    
+    public static unsafe void EnterZuma(int level, int mode)
+    {
+        System.IntPtr exc = default;
+        System.IntPtr* ptr = stackalloc System.IntPtr[2];
+        ptr[0] = (System.IntPtr)(&level);
+        ptr[1] = (System.IntPtr)(&mode);
+        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_EnterZuma_Public_Static_Void_Int32_Int32_0, System.IntPtr.Zero, ((void**)ptr), out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
