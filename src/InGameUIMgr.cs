@@ -45,8 +45,8 @@ public class InGameUIMgr : MonoBehaviour
 		private static readonly IntPtr NativeFieldInfoPtr__duration_5__5;
 
 		/// <summary>
-		/// This constructor handle is resolved but no wrapper method calls it, so new instances
-		/// come only from the native side through the pointer constructor.
+		/// The native constructor taking the coroutine state, run by the state constructor below;
+		/// objects the native side made are wrapped through the pointer constructor.
 		/// </summary>
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
 
