@@ -18,6 +18,17 @@ public class BigGatlingRaised : StateMachineBehaviour
 
 	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
+	public unsafe virtual void OnStateExit(Animator animator, AnimatorStateInfo stateInfo, int layerIndex)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IntPtr* args = stackalloc IntPtr[3];
+		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)animator);
+		args[1] = (IntPtr)(&stateInfo);
+		args[2] = (IntPtr)(&layerIndex);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_OnStateExit_Public_Virtual_Void_Animator_AnimatorStateInfo_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	/// <summary>
 	/// Allocates a new native object and runs its native constructor. A native exception is
 	/// rethrown here.

@@ -20,6 +20,16 @@ public unsafe class BigPumpkin : JackboxPumpkin
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
     public BigPumpkin(IntPtr pointer) : base(pointer) { }
+
+    public override void TakeDamage(int damage, int damageType)
+    {
+        IntPtr ret;
+        var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        void** args = stackalloc void*[2] { &damage, &damageType };
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_Int32_0), __this, (void**)args, out ret);
+        Il2CppException.RaiseExceptionIfNecessary(ret);
+    }
+
     /// <summary>
     /// Allocates a native object and runs its native constructor. Wrapping an existing pointer uses
     /// the other constructor instead.

@@ -132,6 +132,16 @@ public unsafe class BigWallNut : Plant
         Il2CppException.RaiseExceptionIfNecessary(ret);
     }
 
+    public override bool Instead(int damage)
+    {
+        IntPtr ret;
+        var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        void** args = stackalloc void*[1] { &damage };
+        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Instead_Protected_Virtual_Boolean_Int32_0), __this, (void**)args, out ret);
+        Il2CppException.RaiseExceptionIfNecessary(ret);
+        return *(System.Boolean*)IL2CPP.il2cpp_object_unbox(__result);
+    }
+
     [CallerCount(5855)]
     [CachedScanResults(RefRangeStart = 77, RefRangeEnd = 5932, XrefRangeStart = 77, XrefRangeEnd = 5932, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public override void Update()
@@ -168,6 +178,24 @@ public unsafe class BigWallNut : Plant
         // Same direct invoke for the stay handler, which Unity calls on each physics step while
         // the colliders overlap.
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0, __this, (void**)args, out ret);
+        Il2CppException.RaiseExceptionIfNecessary(ret);
+    }
+
+    public override void Crashed(int num, int num2, Zombie zombie)
+    {
+        IntPtr ret;
+        var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        void** args = stackalloc void*[3] { &num, &num2, (void*)IL2CPP.Il2CppObjectBaseToPtr(zombie) };
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Crashed_Public_Virtual_Void_Int32_Int32_Zombie_0), __this, (void**)args, out ret);
+        Il2CppException.RaiseExceptionIfNecessary(ret);
+    }
+
+    public override void Die(DieReason reason)
+    {
+        IntPtr ret;
+        var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        void** args = stackalloc void*[1] { &reason };
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Die_Public_Virtual_Void_DieReason_0), __this, (void**)args, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
     }
 

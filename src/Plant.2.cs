@@ -3,6 +3,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
 namespace Il2Cpp
@@ -251,6 +252,595 @@ namespace Il2Cpp
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe virtual void Awake()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe virtual void FirstMeet()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FirstMeet_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe void TryBeDisable()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryBeDisable_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe void TryBeActive()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryBeActive_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe bool CheckOrActive()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckOrActive_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+        }
+
+        public unsafe void OnDestroy()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe void SetGray()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetGray_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe void SetWheat()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetWheat_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe void GetSpriteRenderers(GameObject obj)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint* args = stackalloc nint[1];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(obj);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSpriteRenderers_Private_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe virtual void FlashUpdate()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FlashUpdate_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe virtual void PlantUpdate()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PlantUpdate_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe void PositionUpdate()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PositionUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe void MoveTowards(Vector2 target)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint* args = stackalloc nint[1];
+            args[0] = (nint)(&target);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveTowards_Private_Void_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe void MovePosition(Vector2 position)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint* args = stackalloc nint[1];
+            args[0] = (nint)(&position);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MovePosition_Private_Void_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe void SupplyPlantsInBejaw()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SupplyPlantsInBejaw_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe void MoveRestPlantsInBejaw()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveRestPlantsInBejaw_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe void ClearInBejaw()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearInBejaw_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe bool Near(Vector2 first, Vector2 second)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint* args = stackalloc nint[2];
+            args[0] = (nint)(&first);
+            args[1] = (nint)(&second);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Near_Private_Boolean_Vector2_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+        }
+
+        public unsafe void MoveBox(int column, int row)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint* args = stackalloc nint[2];
+            args[0] = (nint)(&column);
+            args[1] = (nint)(&row);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveBox_Public_Void_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe virtual void AttributeEvent()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe void InitHealth()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitHealth_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe GameObject GetHealth(string text, int value)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint* args = stackalloc nint[2];
+            args[0] = IL2CPP.ManagedStringToIl2Cpp(text);
+            args[1] = (nint)(&value);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHealth_Private_GameObject_String_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return result == 0 ? null : Il2CppObjectPool.Get<GameObject>(result);
+        }
+
+        public unsafe void UpdateHealthText()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateHealthText_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe virtual void TakeDamage(int damage, int damageType)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint* args = stackalloc nint[2];
+            args[0] = (nint)(&damage);
+            args[1] = (nint)(&damageType);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_TakeDamage_Public_Virtual_New_Void_Int32_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe virtual int GetDamage(int damage)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint* args = stackalloc nint[1];
+            args[0] = (nint)(&damage);
+            nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDamage_Protected_Virtual_New_Int32_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(int*)IL2CPP.il2cpp_object_unbox(result);
+        }
+
+        public unsafe virtual bool Instead(int damage)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint* args = stackalloc nint[1];
+            args[0] = (nint)(&damage);
+            nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Instead_Protected_Virtual_New_Boolean_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+        }
+
+        public unsafe void WheatUpdate()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WheatUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe void FlashOnce()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FlashOnce_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe virtual void Die(DieReason reason)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint* args = stackalloc nint[1];
+            args[0] = (nint)(&reason);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Die_Public_Virtual_New_Void_DieReason_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe virtual void Crashed(int num, int num2, Zombie zombie)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint* args = stackalloc nint[3];
+            args[0] = (nint)(&num);
+            args[1] = (nint)(&num2);
+            args[2] = IL2CPP.Il2CppObjectBaseToPtr(zombie);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Crashed_Public_Virtual_New_Void_Int32_Int32_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe void RemoveFromList()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveFromList_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe virtual GameObject SearchZombie()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SearchZombie_Protected_Virtual_New_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return result == 0 ? null : Il2CppObjectPool.Get<GameObject>(result);
+        }
+
+        public unsafe virtual void PlantShootUpdate()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PlantShootUpdate_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe virtual bool Shootable()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Shootable_Protected_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+        }
+
+        public unsafe bool SearchGoldMagnet()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SearchGoldMagnet_Protected_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+        }
+
+        public unsafe virtual void ProducerUpdate()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ProducerUpdate_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe virtual void SetBrightness(float brightness)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint* args = stackalloc nint[1];
+            args[0] = (nint)(&brightness);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetBrightness_Public_Virtual_New_Void_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe virtual void Recover(int health)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint* args = stackalloc nint[1];
+            args[0] = (nint)(&health);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Recover_Public_Virtual_New_Void_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe virtual void LimHealth()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_LimHealth_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe virtual void ReplaceSprite()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ReplaceSprite_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe virtual bool SuperSkill()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SuperSkill_Public_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+        }
+
+        public unsafe virtual void DieEvent(DieReason reason)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint* args = stackalloc nint[1];
+            args[0] = (nint)(&reason);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DieEvent_Protected_Virtual_New_Void_DieReason_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe void GiveSunInIZ()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GiveSunInIZ_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe virtual bool SearchUniqueZombie(Zombie zombie)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint* args = stackalloc nint[1];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(zombie);
+            nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SearchUniqueZombie_Protected_Virtual_New_Boolean_Zombie_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+        }
+
+        public unsafe bool AttackLandZombie(Zombie zombie)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint* args = stackalloc nint[1];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(zombie);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AttackLandZombie_Protected_Boolean_Zombie_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+        }
+
+        public unsafe void SetColor(GameObject obj, Color color)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint* args = stackalloc nint[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(obj);
+            args[1] = (nint)(&color);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetColor_Public_Void_GameObject_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe virtual void OnMove(int num, int num2, int num3, int num4)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint* args = stackalloc nint[4];
+            args[0] = (nint)(&num);
+            args[1] = (nint)(&num2);
+            args[2] = (nint)(&num3);
+            args[3] = (nint)(&num4);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnMove_Public_Virtual_New_Void_Int32_Int32_Int32_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe virtual void OnCreate(int num, int num2)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint* args = stackalloc nint[2];
+            args[0] = (nint)(&num);
+            args[1] = (nint)(&num2);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnCreate_Public_Virtual_New_Void_Int32_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe void AdjustPositionY(float y)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint* args = stackalloc nint[1];
+            args[0] = (nint)(&y);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AdjustPositionY_Public_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe void AdjustY(float y)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint* args = stackalloc nint[1];
+            args[0] = (nint)(&y);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AdjustY_Public_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe virtual void AnimSuperShoot()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AnimSuperShoot_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe virtual GameObject SearchBoss()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SearchBoss_Protected_Virtual_New_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return result == 0 ? null : Il2CppObjectPool.Get<GameObject>(result);
+        }
+
+        public unsafe virtual bool UseItem(BucketType type, Bucket bucket)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint* args = stackalloc nint[2];
+            args[0] = (nint)(&type);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(bucket);
+            nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UseItem_Public_Virtual_New_Boolean_BucketType_Bucket_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+        }
+
+        public unsafe virtual void UpdateMagnetCount(int count)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint* args = stackalloc nint[1];
+            args[0] = (nint)(&count);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UpdateMagnetCount_Public_Virtual_New_Void_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe bool WithGoldPot
+        {
+            get
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WithGoldPot_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+            }
+        }
+
+        public unsafe PlantType PotType
+        {
+            get
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PotType_Public_get_PlantType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return *(PlantType*)IL2CPP.il2cpp_object_unbox(result);
+            }
+        }
+
+        public unsafe Plant Pumpkin
+        {
+            get
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Pumpkin_Public_get_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return result == 0 ? null : Il2CppObjectPool.Get<Plant>(result);
+            }
+        }
+
+        public unsafe GridItem Ladder
+        {
+            get
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Ladder_Public_get_GridItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return result == 0 ? null : Il2CppObjectPool.Get<GridItem>(result);
+            }
+        }
+
+        public unsafe void AdjustDamage(PlantDamageAdder adder, float value, PlantType type)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint* args = stackalloc nint[3];
+            args[0] = (nint)(&adder);
+            args[1] = (nint)(&value);
+            args[2] = (nint)(&type);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AdjustDamage_Public_Void_PlantDamageAdder_Single_PlantType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe virtual void InitPlant()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InitPlant_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe void Connected()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Connected_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe void DisConnected()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisConnected_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe bool Upgrade(int level, bool flag)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint* args = stackalloc nint[2];
+            args[0] = (nint)(&level);
+            args[1] = (nint)(&flag);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Upgrade_Public_Boolean_Int32_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+        }
+
+        public unsafe virtual void UpgradeEvent(int level)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint* args = stackalloc nint[1];
+            args[0] = (nint)(&level);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UpgradeEvent_Protected_Virtual_New_Void_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe Plant SameUpper
+        {
+            get
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SameUpper_Public_get_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return result == 0 ? null : Il2CppObjectPool.Get<Plant>(result);
+            }
+        }
+
+        public unsafe Plant SameLower
+        {
+            get
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SameLower_Public_get_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return result == 0 ? null : Il2CppObjectPool.Get<Plant>(result);
+            }
+        }
+
+        public unsafe Plant SameLeft
+        {
+            get
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SameLeft_Public_get_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return result == 0 ? null : Il2CppObjectPool.Get<Plant>(result);
+            }
+        }
+
+        public unsafe Plant SameRight
+        {
+            get
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SameRight_Public_get_Plant_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return result == 0 ? null : Il2CppObjectPool.Get<Plant>(result);
+            }
         }
     }
 }

@@ -8,6 +8,210 @@ namespace Il2Cpp
 {
     public partial class Plant : MonoBehaviour
     {
+		public Collider2D mouseCollider
+		{
+			get => GetObjectField<Collider2D>(NativeFieldInfoPtr_mouseCollider);
+			set => SetObjectField(NativeFieldInfoPtr_mouseCollider, value);
+		}
+	
+		public int thePlantMaxHealth
+		{
+			get => GetValueField<int>(NativeFieldInfoPtr_thePlantMaxHealth);
+			set => SetValueField(NativeFieldInfoPtr_thePlantMaxHealth, value);
+		}
+	
+		public int thePlantHealth
+		{
+			get => GetValueField<int>(NativeFieldInfoPtr_thePlantHealth);
+			set => SetValueField(NativeFieldInfoPtr_thePlantHealth, value);
+		}
+	
+		public int attackDamage
+		{
+			get => GetValueField<int>(NativeFieldInfoPtr_attackDamage);
+			set => SetValueField(NativeFieldInfoPtr_attackDamage, value);
+		}
+	
+		public float thePlantAttackInterval
+		{
+			get => GetValueField<float>(NativeFieldInfoPtr_thePlantAttackInterval);
+			set => SetValueField(NativeFieldInfoPtr_thePlantAttackInterval, value);
+		}
+	
+		public float thePlantProduceInterval
+		{
+			get => GetValueField<float>(NativeFieldInfoPtr_thePlantProduceInterval);
+			set => SetValueField(NativeFieldInfoPtr_thePlantProduceInterval, value);
+		}
+	
+		public bool isLily
+		{
+			get => GetValueField<bool>(NativeFieldInfoPtr_isLily);
+			set => SetValueField(NativeFieldInfoPtr_isLily, value);
+		}
+	
+		public bool invincible
+		{
+			get => GetValueField<bool>(NativeFieldInfoPtr_invincible);
+			set => SetValueField(NativeFieldInfoPtr_invincible, value);
+		}
+	
+		public bool isShort
+		{
+			get => GetValueField<bool>(NativeFieldInfoPtr_isShort);
+			set => SetValueField(NativeFieldInfoPtr_isShort, value);
+		}
+	
+		public Board board
+		{
+			get => GetObjectField<Board>(NativeFieldInfoPtr_board);
+			set => SetObjectField(NativeFieldInfoPtr_board, value);
+		}
+	
+		public Plant pumpkin
+		{
+			get => GetObjectField<Plant>(NativeFieldInfoPtr_pumpkin);
+			set => SetObjectField(NativeFieldInfoPtr_pumpkin, value);
+		}
+	
+		public GameObject shadow
+		{
+			get => GetObjectField<GameObject>(NativeFieldInfoPtr_shadow);
+			set => SetObjectField(NativeFieldInfoPtr_shadow, value);
+		}
+	
+		public Vector2 startPos
+		{
+			get => GetValueField<Vector2>(NativeFieldInfoPtr_startPos);
+			set => SetValueField(NativeFieldInfoPtr_startPos, value);
+		}
+	
+		public int thePlantColumn
+		{
+			get => GetValueField<int>(NativeFieldInfoPtr_thePlantColumn);
+			set => SetValueField(NativeFieldInfoPtr_thePlantColumn, value);
+		}
+	
+		public int thePlantRow
+		{
+			get => GetValueField<int>(NativeFieldInfoPtr_thePlantRow);
+			set => SetValueField(NativeFieldInfoPtr_thePlantRow, value);
+		}
+	
+		public int magnetCount
+		{
+			get => GetValueField<int>(NativeFieldInfoPtr_magnetCount);
+			set => SetValueField(NativeFieldInfoPtr_magnetCount, value);
+		}
+	
+		public int theLevel
+		{
+			get => GetValueField<int>(NativeFieldInfoPtr_theLevel);
+			set => SetValueField(NativeFieldInfoPtr_theLevel, value);
+		}
+	
+		public float thePlantSpeed
+		{
+			get => GetValueField<float>(NativeFieldInfoPtr_thePlantSpeed);
+			set => SetValueField(NativeFieldInfoPtr_thePlantSpeed, value);
+		}
+	
+		public float thePlantAttackCountDown
+		{
+			get => GetValueField<float>(NativeFieldInfoPtr_thePlantAttackCountDown);
+			set => SetValueField(NativeFieldInfoPtr_thePlantAttackCountDown, value);
+		}
+	
+		public float thePlantProduceCountDown
+		{
+			get => GetValueField<float>(NativeFieldInfoPtr_thePlantProduceCountDown);
+			set => SetValueField(NativeFieldInfoPtr_thePlantProduceCountDown, value);
+		}
+	
+		public float attributeCountdown
+		{
+			get => GetValueField<float>(NativeFieldInfoPtr_attributeCountdown);
+			set => SetValueField(NativeFieldInfoPtr_attributeCountdown, value);
+		}
+	
+		public float lightCountDown
+		{
+			get => GetValueField<float>(NativeFieldInfoPtr_lightCountDown);
+			set => SetValueField(NativeFieldInfoPtr_lightCountDown, value);
+		}
+	
+		public float flashCountDown
+		{
+			get => GetValueField<float>(NativeFieldInfoPtr_flashCountDown);
+			set => SetValueField(NativeFieldInfoPtr_flashCountDown, value);
+		}
+	
+		public float wheatTime
+		{
+			get => GetValueField<float>(NativeFieldInfoPtr_wheatTime);
+			set => SetValueField(NativeFieldInfoPtr_wheatTime, value);
+		}
+	
+		public float brightness
+		{
+			get => GetValueField<float>(NativeFieldInfoPtr_brightness);
+			set => SetValueField(NativeFieldInfoPtr_brightness, value);
+		}
+	
+		public float lastTakeDamgeTime
+		{
+			get => GetValueField<float>(NativeFieldInfoPtr_lastTakeDamgeTime);
+			set => SetValueField(NativeFieldInfoPtr_lastTakeDamgeTime, value);
+		}
+	
+		public float disappearTime
+		{
+			get => GetValueField<float>(NativeFieldInfoPtr_disappearTime);
+			set => SetValueField(NativeFieldInfoPtr_disappearTime, value);
+		}
+	
+		public bool isFlashing
+		{
+			get => GetValueField<bool>(NativeFieldInfoPtr_isFlashing);
+			set => SetValueField(NativeFieldInfoPtr_isFlashing, value);
+		}
+	
+		public bool isFromWheat
+		{
+			get => GetValueField<bool>(NativeFieldInfoPtr_isFromWheat);
+			set => SetValueField(NativeFieldInfoPtr_isFromWheat, value);
+		}
+	
+		public bool alwaysLightUp
+		{
+			get => GetValueField<bool>(NativeFieldInfoPtr_alwaysLightUp);
+			set => SetValueField(NativeFieldInfoPtr_alwaysLightUp, value);
+		}
+	
+		public bool isCrashed
+		{
+			get => GetValueField<bool>(NativeFieldInfoPtr_isCrashed);
+			set => SetValueField(NativeFieldInfoPtr_isCrashed, value);
+		}
+	
+		public bool melonSputter
+		{
+			get => GetValueField<bool>(NativeFieldInfoPtr_melonSputter);
+			set => SetValueField(NativeFieldInfoPtr_melonSputter, value);
+		}
+	
+		public bool dieMeansLose
+		{
+			get => GetValueField<bool>(NativeFieldInfoPtr_dieMeansLose);
+			set => SetValueField(NativeFieldInfoPtr_dieMeansLose, value);
+		}
+	
+		public bool isGray
+		{
+			get => GetValueField<bool>(NativeFieldInfoPtr_isGray);
+			set => SetValueField(NativeFieldInfoPtr_isGray, value);
+		}
+	
 		public bool isConnected
 		{
 			get => GetValueField<bool>(NativeFieldInfoPtr_isConnected);
