@@ -27,7 +27,6 @@ namespace StandIn
 
         private sealed class ClassInfo
         {
-            public IntPtr Parent;
             public int Size = HeaderSize;
             public bool LayoutFixed;
         }
@@ -73,7 +72,6 @@ namespace StandIn
                     return;
                 var parentInfo = Classes[parent];
                 parentInfo.LayoutFixed = true;
-                info.Parent = parent;
                 info.Size = parentInfo.Size;
             }
         }
