@@ -3,6 +3,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
+using Il2CppSystem.Collections.Generic;
 
 namespace Il2Cpp
 {
@@ -415,6 +416,79 @@ namespace Il2Cpp
 		{
 			get => GetValueField<bool>(NativeFieldInfoPtr_dying);
 			set => SetValueField(NativeFieldInfoPtr_dying, value);
+		}
+
+		/// <summary>
+		/// Every property below reads or writes the native object's memory directly at the field's
+		/// offset, so changes are seen by game code at once.
+		/// </summary>
+		public List<Zombie> zombieList
+		{
+			get => GetObjectField<List<Zombie>>(NativeFieldInfoPtr_zombieList);
+			set => SetObjectField(NativeFieldInfoPtr_zombieList, value);
+		}
+		public float theOriginSpeed
+		{
+			get => GetValueField<float>(NativeFieldInfoPtr_theOriginSpeed);
+			set => SetValueField(NativeFieldInfoPtr_theOriginSpeed, value);
+		}
+		public float vision
+		{
+			get => GetValueField<float>(NativeFieldInfoPtr_vision);
+			set => SetValueField(NativeFieldInfoPtr_vision, value);
+		}
+		/// <summary>
+		/// LayerMask is stored by value, so the getter returns a copy; changing that copy does not
+		/// reach the plant until it is assigned back.
+		/// </summary>
+		public LayerMask potLayer
+		{
+			get => GetValueField<LayerMask>(NativeFieldInfoPtr_potLayer);
+			set => SetValueField(NativeFieldInfoPtr_potLayer, value);
+		}
+		public List<SpriteRenderer> spriteRenderers
+		{
+			get => GetObjectField<List<SpriteRenderer>>(NativeFieldInfoPtr_spriteRenderers);
+			set => SetObjectField(NativeFieldInfoPtr_spriteRenderers, value);
+		}
+		public Rigidbody2D rb
+		{
+			get => GetObjectField<Rigidbody2D>(NativeFieldInfoPtr_rb);
+			set => SetObjectField(NativeFieldInfoPtr_rb, value);
+		}
+		/// <summary>
+		/// A native float array; replacing it swaps the whole array reference, while writing into
+		/// its elements changes the array the game holds.
+		/// </summary>
+		public Il2CppStructArray<float> attackAdder
+		{
+			get => GetObjectField<Il2CppStructArray<float>>(NativeFieldInfoPtr_attackAdder);
+			set => SetObjectField(NativeFieldInfoPtr_attackAdder, value);
+		}
+		public float exchangeSpeed
+		{
+			get => GetValueField<float>(NativeFieldInfoPtr_exchangeSpeed);
+			set => SetValueField(NativeFieldInfoPtr_exchangeSpeed, value);
+		}
+		public float fallSpeed
+		{
+			get => GetValueField<float>(NativeFieldInfoPtr_fallSpeed);
+			set => SetValueField(NativeFieldInfoPtr_fallSpeed, value);
+		}
+		public bool falling
+		{
+			get => GetValueField<bool>(NativeFieldInfoPtr_falling);
+			set => SetValueField(NativeFieldInfoPtr_falling, value);
+		}
+		public bool regeneration
+		{
+			get => GetValueField<bool>(NativeFieldInfoPtr_regeneration);
+			set => SetValueField(NativeFieldInfoPtr_regeneration, value);
+		}
+		public Transform shoot
+		{
+			get => GetObjectField<Transform>(NativeFieldInfoPtr_shoot);
+			set => SetObjectField(NativeFieldInfoPtr_shoot, value);
 		}
 
 		// Address of a native field inside this object's native instance
