@@ -53,7 +53,7 @@ namespace Il2Cpp
                 GameObject gameObject;
                 // A zero pointer becomes null, so callers must handle an entry that has no trophy
                 // set.
-                if (intPtr2 == (IntPtr)0)
+                if (intPtr2 == 0)
                 {
                     gameObject = null;
                 }
@@ -80,7 +80,7 @@ namespace Il2Cpp
                 IntPtr intPtr = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(AchievementClip.NativeFieldInfoPtr_introduce));
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
                 GameObject gameObject;
-                if (intPtr2 == (IntPtr)0)
+                if (intPtr2 == 0)
                 {
                     gameObject = null;
                 }
@@ -107,7 +107,7 @@ namespace Il2Cpp
                 IntPtr intPtr = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(AchievementClip.NativeFieldInfoPtr_image));
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
                 Image image;
-                if (intPtr2 == (IntPtr)0)
+                if (intPtr2 == 0)
                 {
                     image = null;
                 }
@@ -131,7 +131,7 @@ namespace Il2Cpp
                 IntPtr intPtr = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(AchievementClip.NativeFieldInfoPtr_highlightSprite));
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
                 Sprite sprite;
-                if (intPtr2 == (IntPtr)0)
+                if (intPtr2 == 0)
                 {
                     sprite = null;
                 }
@@ -159,7 +159,7 @@ namespace Il2Cpp
                 IntPtr intPtr = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(AchievementClip.NativeFieldInfoPtr_childs));
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
                 Il2CppSystem.Collections.Generic.List<AchievementClip> list;
-                if (intPtr2 == (IntPtr)0)
+                if (intPtr2 == 0)
                 {
                     list = null;
                 }
@@ -211,7 +211,7 @@ namespace Il2Cpp
                 IntPtr intPtr = (IntPtr)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(AchievementClip.NativeFieldInfoPtr_originalSprite));
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
                 Sprite sprite;
-                if (intPtr2 == (IntPtr)0)
+                if (intPtr2 == 0)
                 {
                     sprite = null;
                 }
@@ -239,10 +239,10 @@ namespace Il2Cpp
                 IntPtr intPtr;
                 // Static fields have no per-object offset, so the runtime copies the stored
                 // pointer into a local.
-                IL2CPP.il2cpp_field_static_get_value(AchievementClip.NativeFieldInfoPtr_achievementsText, (void*)(&intPtr));
+                IL2CPP.il2cpp_field_static_get_value(AchievementClip.NativeFieldInfoPtr_achievementsText, &intPtr);
                 IntPtr intPtr2 = intPtr;
                 Il2CppSystem.Collections.Generic.Dictionary<Achievement, Il2CppSystem.Tuple<string, string>> dictionary;
-                if (intPtr2 == (IntPtr)0)
+                if (intPtr2 == 0)
                 {
                     // Null until something assigns the table.
                     dictionary = null;
@@ -270,7 +270,7 @@ namespace Il2Cpp
             IntPtr intPtr;
             // The fixed method handle is invoked directly, so unlike AchievementBtn no subclass
             // override is looked up.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AchievementClip.NativeMethodInfoPtr_OnDrawGizmosSelected_Private_Void_0, base.Pointer, (void**)null, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AchievementClip.NativeMethodInfoPtr_OnDrawGizmosSelected_Private_Void_0, base.Pointer, null, out intPtr);
             // A native exception returned through intPtr is rethrown here as a managed one.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
@@ -281,7 +281,7 @@ namespace Il2Cpp
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AchievementClip.NativeMethodInfoPtr_Start_Private_Void_0, base.Pointer, (void**)null, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AchievementClip.NativeMethodInfoPtr_Start_Private_Void_0, base.Pointer, null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -304,7 +304,7 @@ namespace Il2Cpp
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AchievementClip.NativeMethodInfoPtr_OnMouseEnter_Private_Void_0, base.Pointer, (void**)null, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AchievementClip.NativeMethodInfoPtr_OnMouseEnter_Private_Void_0, base.Pointer, null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -314,7 +314,7 @@ namespace Il2Cpp
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AchievementClip.NativeMethodInfoPtr_OnMouseExit_Private_Void_0, base.Pointer, (void**)null, out intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AchievementClip.NativeMethodInfoPtr_OnMouseExit_Private_Void_0, base.Pointer, null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -327,7 +327,7 @@ namespace Il2Cpp
         public unsafe AchievementClip() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AchievementClip>.NativeClassPtr))
         {
             IntPtr intPtr;
-            IL2CPP.il2cpp_runtime_invoke(AchievementClip.NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, (void**)null, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(AchievementClip.NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

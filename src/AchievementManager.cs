@@ -44,7 +44,7 @@ namespace Il2Cpp
 				IntPtr value = default(IntPtr);
 				// A static field has no instance address, so the runtime copies the stored pointer
 				// into value.
-				IL2CPP.il2cpp_field_static_get_value(AchievementManager.NativeFieldInfoPtr_achievements, (void*)(&value));
+				IL2CPP.il2cpp_field_static_get_value(AchievementManager.NativeFieldInfoPtr_achievements, &value);
 				IntPtr intPtr = value;
 				HashSet<Achievement> result;
 				// Zero means no set has been assigned yet, and callers get null.

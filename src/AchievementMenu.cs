@@ -54,10 +54,10 @@ public class AchievementMenu : MonoBehaviour
 			IntPtr num;
 			// The static field's pointer-sized value is copied into num. It is zero when no
 			// instance has been stored.
-			IL2CPP.il2cpp_field_static_get_value(AchievementMenu.NativeFieldInfoPtr_Instance, (void*)(&num));
+			IL2CPP.il2cpp_field_static_get_value(AchievementMenu.NativeFieldInfoPtr_Instance, &num);
 			IntPtr intPtr = num;
 			AchievementMenu result;
-			if (intPtr == (IntPtr)0)
+			if (intPtr == 0)
 			{
 				result = null;
 			}
@@ -83,7 +83,7 @@ public class AchievementMenu : MonoBehaviour
 			IntPtr intPtr = *(IntPtr*)((void*)num);
 			Transform result;
 			// A zero native pointer becomes null instead of a wrapper around address zero.
-			if (intPtr == (IntPtr)0)
+			if (intPtr == 0)
 			{
 				result = null;
 			}
@@ -110,7 +110,7 @@ public class AchievementMenu : MonoBehaviour
 			IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AchievementMenu.NativeFieldInfoPtr_head));
 			IntPtr intPtr = *(IntPtr*)((void*)num);
 			Transform result;
-			if (intPtr == (IntPtr)0)
+			if (intPtr == 0)
 			{
 				result = null;
 			}
@@ -134,7 +134,7 @@ public class AchievementMenu : MonoBehaviour
 			IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AchievementMenu.NativeFieldInfoPtr_mask));
 			IntPtr intPtr = *(IntPtr*)((void*)num);
 			Mask result;
-			if (intPtr == (IntPtr)0)
+			if (intPtr == 0)
 			{
 				result = null;
 			}
@@ -158,7 +158,7 @@ public class AchievementMenu : MonoBehaviour
 			IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AchievementMenu.NativeFieldInfoPtr_headClip));
 			IntPtr intPtr = *(IntPtr*)((void*)num);
 			AchievementClip result;
-			if (intPtr == (IntPtr)0)
+			if (intPtr == 0)
 			{
 				result = null;
 			}
@@ -226,7 +226,7 @@ public class AchievementMenu : MonoBehaviour
 		IntPtr exc;
 		// The method takes no arguments, so the argument array is null. Any native exception is
 		// returned through exc, not thrown.
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(AchievementMenu.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(AchievementMenu.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		// This turns a native exception reported in exc into a managed one. A zero exc means the
 		// call succeeded.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -238,7 +238,7 @@ public class AchievementMenu : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(AchievementMenu.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(AchievementMenu.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -248,7 +248,7 @@ public class AchievementMenu : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(AchievementMenu.NativeMethodInfoPtr_ScrollWheelUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(AchievementMenu.NativeMethodInfoPtr_ScrollWheelUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -258,7 +258,7 @@ public class AchievementMenu : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(AchievementMenu.NativeMethodInfoPtr_ClickUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(AchievementMenu.NativeMethodInfoPtr_ClickUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -267,7 +267,7 @@ public class AchievementMenu : MonoBehaviour
 	public unsafe AchievementMenu() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AchievementMenu>.NativeClassPtr))
 	{
 		IntPtr exc;
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(AchievementMenu.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(AchievementMenu.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -54,7 +54,7 @@ public class AchievementText : MonoBehaviour
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Instance, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Instance, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -62,7 +62,7 @@ public class AchievementText : MonoBehaviour
 	{
 		get
 		{
-			byte* ptr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			byte* ptr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The offset is looked up on every access, so the field handle from the static
 			// constructor must already be resolved.
 			int offset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_t1);
@@ -76,11 +76,11 @@ public class AchievementText : MonoBehaviour
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int offset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_t1);
 			// Reference stores go through the write barrier so the native garbage collector sees
 			// the new reference.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + offset, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + offset, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -88,7 +88,7 @@ public class AchievementText : MonoBehaviour
 	{
 		get
 		{
-			byte* ptr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			byte* ptr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int offset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_t2);
 			IntPtr intPtr = *(IntPtr*)(ptr + offset);
 			TextMeshProUGUI result = null;
@@ -100,9 +100,9 @@ public class AchievementText : MonoBehaviour
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int offset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_t2);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + offset, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + offset, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -110,7 +110,7 @@ public class AchievementText : MonoBehaviour
 	{
 		get
 		{
-			byte* ptr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			byte* ptr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int offset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timer);
 			// timer is a plain float, so it is read and written directly at its offset with no
 			// barrier.
@@ -118,7 +118,7 @@ public class AchievementText : MonoBehaviour
 		}
 		set
 		{
-			byte* ptr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			byte* ptr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int offset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timer);
 			*(float*)(ptr + offset) = value;
 		}
@@ -129,8 +129,8 @@ public class AchievementText : MonoBehaviour
 	public unsafe void Awake()
 	{
 		// Makes sure a native object backs this wrapper before the native method is invoked.
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out IntPtr exc);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
 		// An exception raised by the native method is rethrown here as a managed one.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -140,7 +140,7 @@ public class AchievementText : MonoBehaviour
 	public unsafe static AchievementText GetIngameText()
 	{
 		// A static method has no receiver, so IntPtr.Zero is passed as the target.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetIngameText_Public_Static_AchievementText_0, IntPtr.Zero, (void**)null, out IntPtr exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetIngameText_Public_Static_AchievementText_0, IntPtr.Zero, null, out IntPtr exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		AchievementText achievementText = ((intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<AchievementText>(intPtr));
 		return achievementText;
@@ -150,19 +150,19 @@ public class AchievementText : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 11918L, XrefRangeEnd = 11923L)]
 	public unsafe void Update()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out IntPtr exc);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	public unsafe void ShowText(string text, float time)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// The string goes in as a native string, the float by address.
 		IntPtr* args = stackalloc IntPtr[2];
 		args[0] = IL2CPP.ManagedStringToIl2Cpp(text);
 		args[1] = (IntPtr)(&time);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowText_Public_Void_String_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out IntPtr exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowText_Public_Void_String_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -175,7 +175,7 @@ public class AchievementText : MonoBehaviour
 	public unsafe AchievementText()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AchievementText>.NativeClassPtr))
 	{
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out IntPtr exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

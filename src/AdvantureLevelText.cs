@@ -67,7 +67,7 @@ namespace Il2Cpp
 				{
 					// Reference stores go through the GC write barrier so the collector sees the
 					// new reference.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)(void*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_textMesh)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_textMesh)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 		}
@@ -77,7 +77,7 @@ namespace Il2Cpp
 		public unsafe void Start()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -99,7 +99,7 @@ namespace Il2Cpp
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AdvantureLevelText>.NativeClassPtr))
 		{
 			// Native exceptions from the constructor are rethrown here as managed ones.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

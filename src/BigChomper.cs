@@ -36,7 +36,7 @@ public unsafe class BigChomper : Chomper
         var __this = this.Pointer;
         // The method slot is looked up on the object itself, so a native subclass override runs
         // instead of this class's body.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetAttackRange_Protected_Virtual_Void_0), __this, (void**)args, out ret);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetAttackRange_Protected_Virtual_Void_0), __this, args, out ret);
         // This must follow the invoke. It turns a native exception into a managed throw before
         // anything else runs.
         Il2CppException.RaiseExceptionIfNecessary(ret);
@@ -49,7 +49,7 @@ public unsafe class BigChomper : Chomper
         IntPtr ret;
         void** args = null;
         var __this = this.Pointer;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_BiteEvent_Public_Virtual_Void_0), __this, (void**)args, out ret);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_BiteEvent_Public_Virtual_Void_0), __this, args, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
     }
 
@@ -63,7 +63,7 @@ public unsafe class BigChomper : Chomper
         var __this = this.Pointer;
         // CheckBoss is private and non-virtual, so its method pointer is invoked directly with no
         // slot lookup.
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckBoss_Private_Boolean_Zombie_0, __this, (void**)args, out ret);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckBoss_Private_Boolean_Zombie_0, __this, args, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
         // The native call returns a boxed bool, and unboxing reads it. This runs only after the
         // exception check, so a failed call never reaches the unbox.
@@ -78,7 +78,7 @@ public unsafe class BigChomper : Chomper
         var var0 = IL2CPP.Il2CppObjectBaseToPtr(zombie);
         void** args = stackalloc void*[1] { (void*)var0 };
         var __this = this.Pointer;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Chomp_Protected_Virtual_Void_Zombie_0), __this, (void**)args, out ret);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Chomp_Protected_Virtual_Void_Zombie_0), __this, args, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
     }
 
@@ -93,7 +93,7 @@ public unsafe class BigChomper : Chomper
         IntPtr ret;
         void** args = null;
         var __this = this.Pointer;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, __this, (void**)args, out ret);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, __this, args, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
     }
 

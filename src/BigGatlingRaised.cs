@@ -20,12 +20,12 @@ public class BigGatlingRaised : StateMachineBehaviour
 
 	public unsafe virtual void OnStateExit(Animator animator, AnimatorStateInfo stateInfo, int layerIndex)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* args = stackalloc IntPtr[3];
-		*args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)animator);
+		*args = IL2CPP.Il2CppObjectBaseToPtr(animator);
 		args[1] = (IntPtr)(&stateInfo);
 		args[2] = (IntPtr)(&layerIndex);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_OnStateExit_Public_Virtual_Void_Animator_AnimatorStateInfo_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out IntPtr exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnStateExit_Public_Virtual_Void_Animator_AnimatorStateInfo_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -38,7 +38,7 @@ public class BigGatlingRaised : StateMachineBehaviour
 	public unsafe BigGatlingRaised()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BigGatlingRaised>.NativeClassPtr))
 	{
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out IntPtr exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -26,7 +26,7 @@ public unsafe class BigPumpkin : JackboxPumpkin
         IntPtr ret;
         var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         void** args = stackalloc void*[2] { &damage, &damageType };
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_Int32_0), __this, (void**)args, out ret);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_TakeDamage_Public_Virtual_Void_Int32_Int32_0), __this, args, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
     }
 
@@ -41,7 +41,7 @@ public unsafe class BigPumpkin : JackboxPumpkin
         IntPtr ret;
         void** args = null;
         var __this = this.Pointer;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, __this, (void**)args, out ret);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, __this, args, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
     }
 

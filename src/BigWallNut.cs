@@ -117,7 +117,7 @@ public unsafe class BigWallNut : Plant
         void** args = null;
         var __this = this.Pointer;
         // Virtual slot lookup, so a subclass override runs.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), __this, (void**)args, out ret);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), __this, args, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
     }
 
@@ -128,7 +128,7 @@ public unsafe class BigWallNut : Plant
         IntPtr ret;
         void** args = null;
         var __this = this.Pointer;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0), __this, (void**)args, out ret);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0), __this, args, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
     }
 
@@ -137,7 +137,7 @@ public unsafe class BigWallNut : Plant
         IntPtr ret;
         var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         void** args = stackalloc void*[1] { &damage };
-        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Instead_Protected_Virtual_Boolean_Int32_0), __this, (void**)args, out ret);
+        var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Instead_Protected_Virtual_Boolean_Int32_0), __this, args, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
         return *(System.Boolean*)IL2CPP.il2cpp_object_unbox(__result);
     }
@@ -149,7 +149,7 @@ public unsafe class BigWallNut : Plant
         IntPtr ret;
         void** args = null;
         var __this = this.Pointer;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Protected_Virtual_Void_0), __this, (void**)args, out ret);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Protected_Virtual_Void_0), __this, args, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
     }
 
@@ -163,7 +163,7 @@ public unsafe class BigWallNut : Plant
         var __this = this.Pointer;
         // The trigger handler is private, so it is invoked directly without a virtual lookup,
         // using the collider passed in.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerEnter2D_Private_Void_Collider2D_0, __this, (void**)args, out ret);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerEnter2D_Private_Void_Collider2D_0, __this, args, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
     }
 
@@ -177,7 +177,7 @@ public unsafe class BigWallNut : Plant
         var __this = this.Pointer;
         // Same direct invoke for the stay handler, which Unity calls on each physics step while
         // the colliders overlap.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0, __this, (void**)args, out ret);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0, __this, args, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
     }
 
@@ -186,7 +186,7 @@ public unsafe class BigWallNut : Plant
         IntPtr ret;
         var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         void** args = stackalloc void*[3] { &num, &num2, (void*)IL2CPP.Il2CppObjectBaseToPtr(zombie) };
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Crashed_Public_Virtual_Void_Int32_Int32_Zombie_0), __this, (void**)args, out ret);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Crashed_Public_Virtual_Void_Int32_Int32_Zombie_0), __this, args, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
     }
 
@@ -195,7 +195,7 @@ public unsafe class BigWallNut : Plant
         IntPtr ret;
         var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         void** args = stackalloc void*[1] { &reason };
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Die_Public_Virtual_Void_DieReason_0), __this, (void**)args, out ret);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Die_Public_Virtual_Void_DieReason_0), __this, args, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
     }
 
@@ -209,7 +209,7 @@ public unsafe class BigWallNut : Plant
         IntPtr ret;
         void** args = null;
         var __this = this.Pointer;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, __this, (void**)args, out ret);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, __this, args, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
     }
 

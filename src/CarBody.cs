@@ -35,7 +35,7 @@ public class CarBody : CarObject
 	{
 		// Awake is looked up on the runtime type of the native object first, so a subclass
 		// override in the game runs rather than the CarBody version.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		// A native exception is only captured in exc; this call turns it into a managed throw, so
 		// it must stay right after the invoke.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -47,7 +47,7 @@ public class CarBody : CarObject
 	{
 		// InitRandomPosition is not virtual, so the cached method pointer is invoked directly with
 		// no arguments.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitRandomPosition_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitRandomPosition_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -76,7 +76,7 @@ public class CarBody : CarObject
 	public unsafe CarBody()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CarBody>.NativeClassPtr))
 	{
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -114,12 +114,12 @@ public class CarBody : CarObject
 		{
 			// The field lives at a runtime offset inside the native object; the offset is queried
 			// on each access rather than cached.
-			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theBodyType));
+			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theBodyType));
 			return *(CarBodyType*)(void*)intPtr;
 		}
 		set
 		{
-			*(CarBodyType*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theBodyType)) = value;
+			*(CarBodyType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theBodyType)) = value;
 		}
 	}
 
@@ -127,7 +127,7 @@ public class CarBody : CarObject
 	{
 		get
 		{
-			nint* intPtr = (nint*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_weaponPosition));
+			nint* intPtr = (nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_weaponPosition));
 			nint it2 = *intPtr;
 			// A zero pointer means the native field is null; any other value is wrapped through
 			// the object pool.
@@ -138,7 +138,7 @@ public class CarBody : CarObject
 			nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference fields are written through the GC write barrier so the native collector
 			// sees the new reference. Assigning null stores a zero pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)(void*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_weaponPosition)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_weaponPosition)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -146,14 +146,14 @@ public class CarBody : CarObject
 	{
 		get
 		{
-			nint* intPtr = (nint*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wheelPosition));
+			nint* intPtr = (nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wheelPosition));
 			nint it2 = *intPtr;
 			return (it2 != default(nint)) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Transform>>(it2) : null;
 		}
 		set
 		{
 			nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)(void*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wheelPosition)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(ptr, (IntPtr)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wheelPosition)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

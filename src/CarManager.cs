@@ -85,7 +85,7 @@ namespace Il2Cpp
             IntPtr exception;
             // Awake takes no arguments, so the argument array is null; any managed exception
             // thrown natively comes back through the out value.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, self, (void**)null, out exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, self, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -110,7 +110,7 @@ namespace Il2Cpp
         public unsafe CarManager() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CarManager>.NativeClassPtr))
         {
             IntPtr exception;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

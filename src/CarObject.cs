@@ -117,7 +117,7 @@ namespace Il2Cpp
             IntPtr exception;
             // The method found above is invoked with no arguments; a native exception is rethrown
             // as a managed one on the next line.
-            IL2CPP.il2cpp_runtime_invoke(method, self, (void**)null, out exception);
+            IL2CPP.il2cpp_runtime_invoke(method, self, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -126,7 +126,7 @@ namespace Il2Cpp
         public unsafe CarObject() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CarObject>.NativeClassPtr))
         {
             IntPtr exception;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

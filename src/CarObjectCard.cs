@@ -74,7 +74,7 @@ namespace Il2Cpp
             IntPtr exception;
             // Runs the native click handler with no arguments; any work it does happens on the
             // native side.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnClicked_Public_Void_0, self, (void**)null, out exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnClicked_Public_Void_0, self, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -85,7 +85,7 @@ namespace Il2Cpp
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
             // The returned pointer is the native CarObject, or zero when none is returned.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCarObject_Public_CarObject_0, self, (void**)null, out exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCarObject_Public_CarObject_0, self, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Zero comes back as null; otherwise a pooled proxy for the returned object is given
             // back.
@@ -97,7 +97,7 @@ namespace Il2Cpp
         public unsafe CarObjectCard() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CarObjectCard>.NativeClassPtr))
         {
             IntPtr exception;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -92,7 +92,7 @@ public class CarWeapon : CarObject
 			IntPtr fieldAddress = System.IntPtr.Add(intPtr, (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bullet));
 			// Reference fields go through the GC write barrier so the native collector sees the
 			// new reference; a raw store here could let it miss a live object.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -108,7 +108,7 @@ public class CarWeapon : CarObject
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr fieldAddress = System.IntPtr.Add(intPtr, (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_particle));
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -124,7 +124,7 @@ public class CarWeapon : CarObject
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr fieldAddress = System.IntPtr.Add(intPtr, (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shoot));
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -172,7 +172,7 @@ public class CarWeapon : CarObject
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr fieldAddress = System.IntPtr.Add(intPtr, (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_anim));
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

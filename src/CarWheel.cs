@@ -74,7 +74,7 @@ public class CarWheel : CarObject
 			IntPtr fieldAddress = System.IntPtr.Add(intPtr, (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_joint));
 			// The write barrier keeps the native GC aware of the new joint reference; assigning
 			// null stores a zero pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -99,7 +99,7 @@ public class CarWheel : CarObject
 		// One-slot argument array on the stack holding the collision's native pointer, matching
 		// the method's single parameter.
 		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)collision);
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(collision);
 		// Calling this manually runs the same native contact handling the physics engine would
 		// trigger.
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCollisionStay2D_Private_Void_Collision2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);

@@ -49,7 +49,7 @@ namespace Il2Cpp
             IntPtr intPtr;
             // One argument slot. The collision goes through the conversion that allows null, so a
             // null collider reaches the native method as a null pointer.
-            IntPtr* intPtr2 = stackalloc IntPtr[(int)1];
+            IntPtr* intPtr2 = stackalloc IntPtr[1];
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(collision);
             IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(Corner.NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             // A native exception comes back through the out parameter and is rethrown here as a

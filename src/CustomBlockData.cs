@@ -144,7 +144,7 @@ public class CustomBlockData : Il2CppSystem.Object
             IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_blockType));
             // A zero pointer means the native field is unset, so null is returned instead of
             // wrapping address zero.
-            return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppStructArray<int>>(intPtr);
+            return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppStructArray<int>>(intPtr);
         }
         set
         {
@@ -164,7 +164,7 @@ public class CustomBlockData : Il2CppSystem.Object
         get
         {
             IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_disabledPlantType));
-            return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppStructArray<PlantType>>(intPtr);
+            return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppStructArray<PlantType>>(intPtr);
         }
         set
         {
@@ -181,7 +181,7 @@ public class CustomBlockData : Il2CppSystem.Object
         get
         {
             IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_appearedZombieType));
-            return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppStructArray<ZombieType>>(intPtr);
+            return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppStructArray<ZombieType>>(intPtr);
         }
         set
         {
@@ -357,7 +357,7 @@ public class CustomBlockData : Il2CppSystem.Object
         get
         {
             IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_advBuffs));
-            return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<int>>(intPtr);
+            return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<int>>(intPtr);
         }
         set
         {
@@ -373,7 +373,7 @@ public class CustomBlockData : Il2CppSystem.Object
         get
         {
             IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ultiBuffs));
-            return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<int>>(intPtr);
+            return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<int>>(intPtr);
         }
         set
         {
@@ -387,7 +387,7 @@ public class CustomBlockData : Il2CppSystem.Object
         get
         {
             IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_debuffs));
-            return (intPtr == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<int>>(intPtr);
+            return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<int>>(intPtr);
         }
         set
         {

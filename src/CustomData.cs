@@ -32,7 +32,7 @@ namespace Il2Cpp
                 // address. base.Pointer must refer to a live native object, or this reads whatever
                 // memory lies there. A zero pointer means the native field holds null, and null is
                 // returned instead of a wrapper.
-                var intPtr = *(IntPtr*)((long)base.Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_disabledPlantType));
+                var intPtr = *(IntPtr*)(Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_disabledPlantType));
                 return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStructArray<PlantType>>(intPtr);
             }
             set
@@ -40,7 +40,7 @@ namespace Il2Cpp
                 // Reference fields are written through the runtime's write barrier so its garbage
                 // collector records the new reference. A plain pointer store here could leave the
                 // assigned array unseen by the collector and freed while still stored.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, (IntPtr)((long)Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_disabledPlantType)),
+                IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, (IntPtr)(Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_disabledPlantType)),
                     IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
@@ -53,12 +53,12 @@ namespace Il2Cpp
         {
             get
             {
-                var intPtr = *(IntPtr*)((long)base.Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_appearedZombieType));
+                var intPtr = *(IntPtr*)(Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_appearedZombieType));
                 return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppStructArray<ZombieType>>(intPtr);
             }
             set
             {
-                IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, (IntPtr)((long)Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_appearedZombieType)),
+                IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, (IntPtr)(Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_appearedZombieType)),
                     IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
@@ -67,14 +67,14 @@ namespace Il2Cpp
         {
             get
             {
-                return *(int*)((long)base.Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_theMaxWave));
+                return *(int*)(Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_theMaxWave));
             }
             // Value fields are stored directly with no write barrier, since they hold no object
             // reference. No range check is done, so zero or negative wave counts are written as
             // given.
             set
             {
-                *(int*)((long)base.Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_theMaxWave)) = value;
+                *(int*)(Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_theMaxWave)) = value;
             }
         }
 
@@ -82,12 +82,12 @@ namespace Il2Cpp
         {
             get
             {
-                return *(int*)((long)base.Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_startSun));
+                return *(int*)(Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_startSun));
             }
             // Stored as given with no check; a negative starting amount is not rejected here.
             set
             {
-                *(int*)((long)base.Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_startSun)) = value;
+                *(int*)(Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_startSun)) = value;
             }
         }
 
@@ -99,11 +99,11 @@ namespace Il2Cpp
         {
             get
             {
-                return *(bool*)((long)base.Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_isScaredyDream));
+                return *(bool*)(Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_isScaredyDream));
             }
             set
             {
-                *(bool*)((long)base.Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_isScaredyDream)) = value;
+                *(bool*)(Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_isScaredyDream)) = value;
             }
         }
 
@@ -111,11 +111,11 @@ namespace Il2Cpp
         {
             get
             {
-                return *(bool*)((long)base.Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_isSeedRain));
+                return *(bool*)(Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_isSeedRain));
             }
             set
             {
-                *(bool*)((long)base.Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_isSeedRain)) = value;
+                *(bool*)(Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_isSeedRain)) = value;
             }
         }
 
@@ -123,11 +123,11 @@ namespace Il2Cpp
         {
             get
             {
-                return *(bool*)((long)base.Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_isIndestructible));
+                return *(bool*)(Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_isIndestructible));
             }
             set
             {
-                *(bool*)((long)base.Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_isIndestructible)) = value;
+                *(bool*)(Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_isIndestructible)) = value;
             }
         }
 
@@ -135,11 +135,11 @@ namespace Il2Cpp
         {
             get
             {
-                return *(bool*)((long)base.Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_isColumn));
+                return *(bool*)(Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_isColumn));
             }
             set
             {
-                *(bool*)((long)base.Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_isColumn)) = value;
+                *(bool*)(Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_isColumn)) = value;
             }
         }
 
@@ -147,11 +147,11 @@ namespace Il2Cpp
         {
             get
             {
-                return *(bool*)((long)base.Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_enableTravelPlant));
+                return *(bool*)(Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_enableTravelPlant));
             }
             set
             {
-                *(bool*)((long)base.Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_enableTravelPlant)) = value;
+                *(bool*)(Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_enableTravelPlant)) = value;
             }
         }
 
@@ -159,11 +159,11 @@ namespace Il2Cpp
         {
             get
             {
-                return *(bool*)((long)base.Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_enableTravelBuff));
+                return *(bool*)(Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_enableTravelBuff));
             }
             set
             {
-                *(bool*)((long)base.Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_enableTravelBuff)) = value;
+                *(bool*)(Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_enableTravelBuff)) = value;
             }
         }
 
@@ -171,11 +171,11 @@ namespace Il2Cpp
         {
             get
             {
-                return *(bool*)((long)base.Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_isSuperRandom));
+                return *(bool*)(Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_isSuperRandom));
             }
             set
             {
-                *(bool*)((long)base.Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_isSuperRandom)) = value;
+                *(bool*)(Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_isSuperRandom)) = value;
             }
         }
 
@@ -183,11 +183,11 @@ namespace Il2Cpp
         {
             get
             {
-                return *(bool*)((long)base.Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_isConvey));
+                return *(bool*)(Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_isConvey));
             }
             set
             {
-                *(bool*)((long)base.Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_isConvey)) = value;
+                *(bool*)(Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_isConvey)) = value;
             }
         }
 
@@ -195,12 +195,12 @@ namespace Il2Cpp
         {
             get
             {
-                return *(int*)((long)base.Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_zombieHealth));
+                return *(int*)(Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_zombieHealth));
             }
             // Stored as given with no check; zero or negative health is not rejected here.
             set
             {
-                *(int*)((long)base.Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_zombieHealth)) = value;
+                *(int*)(Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_zombieHealth)) = value;
             }
         }
 
@@ -210,11 +210,11 @@ namespace Il2Cpp
             {
                 // The enum is read with the size of SceneType's underlying type, which must match
                 // the size of the native field.
-                return *(SceneType*)((long)base.Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_sceneType));
+                return *(SceneType*)(Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_sceneType));
             }
             set
             {
-                *(SceneType*)((long)base.Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_sceneType)) = value;
+                *(SceneType*)(Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_sceneType)) = value;
             }
         }
 
@@ -226,12 +226,12 @@ namespace Il2Cpp
         {
             get
             {
-                var intPtr = *(IntPtr*)((long)base.Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_advBuffs));
+                var intPtr = *(IntPtr*)(Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_advBuffs));
                 return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<int>>(intPtr);
             }
             set
             {
-                IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, (IntPtr)((long)Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_advBuffs)),
+                IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, (IntPtr)(Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_advBuffs)),
                     IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
@@ -240,12 +240,12 @@ namespace Il2Cpp
         {
             get
             {
-                var intPtr = *(IntPtr*)((long)base.Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_ultiBuffs));
+                var intPtr = *(IntPtr*)(Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_ultiBuffs));
                 return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<int>>(intPtr);
             }
             set
             {
-                IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, (IntPtr)((long)Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_ultiBuffs)),
+                IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, (IntPtr)(Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_ultiBuffs)),
                     IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
@@ -254,12 +254,12 @@ namespace Il2Cpp
         {
             get
             {
-                var intPtr = *(IntPtr*)((long)base.Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_debuffs));
+                var intPtr = *(IntPtr*)(Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_debuffs));
                 return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<int>>(intPtr);
             }
             set
             {
-                IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, (IntPtr)((long)Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_debuffs)),
+                IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, (IntPtr)(Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_debuffs)),
                     IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
@@ -272,12 +272,12 @@ namespace Il2Cpp
         {
             get
             {
-                var intPtr = *(IntPtr*)((long)base.Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_disabledPlant));
+                var intPtr = *(IntPtr*)(Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_disabledPlant));
                 return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.HashSet<PlantType>>(intPtr);
             }
             set
             {
-                IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, (IntPtr)((long)Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_disabledPlant)),
+                IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, (IntPtr)(Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_disabledPlant)),
                     IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
@@ -286,12 +286,12 @@ namespace Il2Cpp
         {
             get
             {
-                var intPtr = *(IntPtr*)((long)base.Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_appearedZombie));
+                var intPtr = *(IntPtr*)(Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_appearedZombie));
                 return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.HashSet<ZombieType>>(intPtr);
             }
             set
             {
-                IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, (IntPtr)((long)Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_appearedZombie)),
+                IL2CPP.il2cpp_gc_wbarrier_set_field(Pointer, (IntPtr)(Pointer + IL2CPP.il2cpp_field_get_offset(CustomData.NativeFieldInfoPtr_appearedZombie)),
                     IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }

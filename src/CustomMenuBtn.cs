@@ -49,7 +49,7 @@ namespace Il2Cpp
             // Resolves the override through the object's own vtable before invoking, so a game
             // subclass that overrides OnMouseUpAsButton runs its version; calling the stored
             // method pointer directly would skip it.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnMouseUpAsButton_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnMouseUpAsButton_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -62,7 +62,7 @@ namespace Il2Cpp
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
             void** param = null;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveData_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveData_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
             // A managed exception raised inside the native routine comes back through exc and is
             // rethrown here as an Il2CppException, so failures are never silently dropped.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -75,7 +75,7 @@ namespace Il2Cpp
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
             void** param = null;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -86,7 +86,7 @@ namespace Il2Cpp
         {
             IntPtr exc = default;
             void** param = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -105,12 +105,12 @@ namespace Il2Cpp
             {
                 // The offset is read from the runtime on every access, so the value is always read
                 // straight from the live native object, never from a managed copy.
-                IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theBtnNum));
+                IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theBtnNum));
                 return *(int*)ptr;
             }
             set
             {
-                *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theBtnNum)) = value;
+                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theBtnNum)) = value;
             }
         }
 
@@ -118,14 +118,14 @@ namespace Il2Cpp
         {
             get
             {
-                IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timer));
+                IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timer));
                 return *(float*)ptr;
             }
             // Writes straight into native memory with no range check; the game sees the new timer
             // value on its next read.
             set
             {
-                *(float*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timer)) = value;
+                *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timer)) = value;
             }
         }
     }

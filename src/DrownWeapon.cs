@@ -28,7 +28,7 @@ public class DrownWeapon : ZombieObstacle
 			IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
 			// A zero pointer means the native field is unset and comes back as null. Otherwise the
 			// pooled managed wrapper for that native object is returned.
-			return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<GameObject>(intPtr2);
+			return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<GameObject>(intPtr2);
 		}
 		set
 		{
@@ -46,11 +46,11 @@ public class DrownWeapon : ZombieObstacle
 		{
 			// Value fields are read straight from native memory with no cached copy, so two reads
 			// can differ if native code runs in between.
-			return *(float*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DrownWeapon.NativeFieldInfoPtr_g));
+			return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DrownWeapon.NativeFieldInfoPtr_g));
 		}
 		set
 		{
-			*(float*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DrownWeapon.NativeFieldInfoPtr_g)) = value;
+			*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DrownWeapon.NativeFieldInfoPtr_g)) = value;
 		}
 	}
 
@@ -58,11 +58,11 @@ public class DrownWeapon : ZombieObstacle
 	{
 		get
 		{
-			return *(float*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DrownWeapon.NativeFieldInfoPtr_vx));
+			return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DrownWeapon.NativeFieldInfoPtr_vx));
 		}
 		set
 		{
-			*(float*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DrownWeapon.NativeFieldInfoPtr_vx)) = value;
+			*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DrownWeapon.NativeFieldInfoPtr_vx)) = value;
 		}
 	}
 
@@ -70,11 +70,11 @@ public class DrownWeapon : ZombieObstacle
 	{
 		get
 		{
-			return *(float*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DrownWeapon.NativeFieldInfoPtr_vy));
+			return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DrownWeapon.NativeFieldInfoPtr_vy));
 		}
 		set
 		{
-			*(float*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DrownWeapon.NativeFieldInfoPtr_vy)) = value;
+			*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DrownWeapon.NativeFieldInfoPtr_vy)) = value;
 		}
 	}
 
@@ -82,11 +82,11 @@ public class DrownWeapon : ZombieObstacle
 	{
 		get
 		{
-			return *(float*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DrownWeapon.NativeFieldInfoPtr_distanceX));
+			return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DrownWeapon.NativeFieldInfoPtr_distanceX));
 		}
 		set
 		{
-			*(float*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DrownWeapon.NativeFieldInfoPtr_distanceX)) = value;
+			*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DrownWeapon.NativeFieldInfoPtr_distanceX)) = value;
 		}
 	}
 
@@ -94,11 +94,11 @@ public class DrownWeapon : ZombieObstacle
 	{
 		get
 		{
-			return *(float*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DrownWeapon.NativeFieldInfoPtr_distanceY));
+			return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DrownWeapon.NativeFieldInfoPtr_distanceY));
 		}
 		set
 		{
-			*(float*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DrownWeapon.NativeFieldInfoPtr_distanceY)) = value;
+			*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DrownWeapon.NativeFieldInfoPtr_distanceY)) = value;
 		}
 	}
 
@@ -106,11 +106,11 @@ public class DrownWeapon : ZombieObstacle
 	{
 		get
 		{
-			return *(int*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DrownWeapon.NativeFieldInfoPtr_theRow));
+			return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DrownWeapon.NativeFieldInfoPtr_theRow));
 		}
 		set
 		{
-			*(int*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DrownWeapon.NativeFieldInfoPtr_theRow)) = value;
+			*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DrownWeapon.NativeFieldInfoPtr_theRow)) = value;
 		}
 	}
 
@@ -118,11 +118,11 @@ public class DrownWeapon : ZombieObstacle
 	{
 		get
 		{
-			return *(float*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DrownWeapon.NativeFieldInfoPtr_duringTime));
+			return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DrownWeapon.NativeFieldInfoPtr_duringTime));
 		}
 		set
 		{
-			*(float*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DrownWeapon.NativeFieldInfoPtr_duringTime)) = value;
+			*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DrownWeapon.NativeFieldInfoPtr_duringTime)) = value;
 		}
 	}
 
@@ -133,7 +133,7 @@ public class DrownWeapon : ZombieObstacle
 			// Same null rule as target: a zero pointer yields null.
 			IntPtr intPtr = (IntPtr)((void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DrownWeapon.NativeFieldInfoPtr_targetPlant)));
 			IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-			return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Plant>(intPtr2);
+			return (intPtr2 == 0) ? null : Il2CppObjectPool.Get<Plant>(intPtr2);
 		}
 		set
 		{
@@ -151,11 +151,11 @@ public class DrownWeapon : ZombieObstacle
 	{
 		get
 		{
-			return *(Vector3*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DrownWeapon.NativeFieldInfoPtr_velocity));
+			return *(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DrownWeapon.NativeFieldInfoPtr_velocity));
 		}
 		set
 		{
-			*(Vector3*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DrownWeapon.NativeFieldInfoPtr_velocity)) = value;
+			*(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DrownWeapon.NativeFieldInfoPtr_velocity)) = value;
 		}
 	}
 
@@ -163,11 +163,11 @@ public class DrownWeapon : ZombieObstacle
 	{
 		get
 		{
-			return *(float*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DrownWeapon.NativeFieldInfoPtr_existTime));
+			return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DrownWeapon.NativeFieldInfoPtr_existTime));
 		}
 		set
 		{
-			*(float*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DrownWeapon.NativeFieldInfoPtr_existTime)) = value;
+			*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DrownWeapon.NativeFieldInfoPtr_existTime)) = value;
 		}
 	}
 
@@ -177,11 +177,11 @@ public class DrownWeapon : ZombieObstacle
 		{
 			// The native bool occupies one byte, matching the size of a C# bool, so it is read and
 			// written directly.
-			return *(bool*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DrownWeapon.NativeFieldInfoPtr_hit));
+			return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DrownWeapon.NativeFieldInfoPtr_hit));
 		}
 		set
 		{
-			*(bool*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DrownWeapon.NativeFieldInfoPtr_hit)) = value;
+			*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DrownWeapon.NativeFieldInfoPtr_hit)) = value;
 		}
 	}
 
@@ -189,11 +189,11 @@ public class DrownWeapon : ZombieObstacle
 	{
 		get
 		{
-			return *(bool*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DrownWeapon.NativeFieldInfoPtr_horizontal));
+			return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DrownWeapon.NativeFieldInfoPtr_horizontal));
 		}
 		set
 		{
-			*(bool*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DrownWeapon.NativeFieldInfoPtr_horizontal)) = value;
+			*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DrownWeapon.NativeFieldInfoPtr_horizontal)) = value;
 		}
 	}
 
@@ -201,11 +201,11 @@ public class DrownWeapon : ZombieObstacle
 	{
 		get
 		{
-			return *(bool*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DrownWeapon.NativeFieldInfoPtr_land));
+			return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DrownWeapon.NativeFieldInfoPtr_land));
 		}
 		set
 		{
-			*(bool*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DrownWeapon.NativeFieldInfoPtr_land)) = value;
+			*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DrownWeapon.NativeFieldInfoPtr_land)) = value;
 		}
 	}
 
@@ -213,11 +213,11 @@ public class DrownWeapon : ZombieObstacle
 	{
 		get
 		{
-			return *(bool*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DrownWeapon.NativeFieldInfoPtr_big));
+			return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DrownWeapon.NativeFieldInfoPtr_big));
 		}
 		set
 		{
-			*(bool*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DrownWeapon.NativeFieldInfoPtr_big)) = value;
+			*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DrownWeapon.NativeFieldInfoPtr_big)) = value;
 		}
 	}
 
@@ -225,11 +225,11 @@ public class DrownWeapon : ZombieObstacle
 	{
 		get
 		{
-			return *(int*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DrownWeapon.NativeFieldInfoPtr_hitTimes));
+			return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DrownWeapon.NativeFieldInfoPtr_hitTimes));
 		}
 		set
 		{
-			*(int*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DrownWeapon.NativeFieldInfoPtr_hitTimes)) = value;
+			*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DrownWeapon.NativeFieldInfoPtr_hitTimes)) = value;
 		}
 	}
 
@@ -237,11 +237,11 @@ public class DrownWeapon : ZombieObstacle
 	{
 		get
 		{
-			return *(float*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DrownWeapon.NativeFieldInfoPtr_flashCountDown));
+			return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DrownWeapon.NativeFieldInfoPtr_flashCountDown));
 		}
 		set
 		{
-			*(float*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DrownWeapon.NativeFieldInfoPtr_flashCountDown)) = value;
+			*(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DrownWeapon.NativeFieldInfoPtr_flashCountDown)) = value;
 		}
 	}
 

@@ -216,7 +216,7 @@ public class Garage : MonoBehaviour
 	{
 		// Every native call reports a managed exception through exc; RaiseExceptionIfNecessary
 		// rethrows it here so failures are not silently dropped.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, this.Pointer, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -224,7 +224,7 @@ public class Garage : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 10904, XrefRangeEnd = 10905, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Update()
 	{
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, this.Pointer, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -232,7 +232,7 @@ public class Garage : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 10924, RefRangeEnd = 10925, XrefRangeStart = 10905, XrefRangeEnd = 10924, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void MouseUpdate()
 	{
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MouseUpdate_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MouseUpdate_Private_Void_0, this.Pointer, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -255,7 +255,7 @@ public class Garage : MonoBehaviour
 		// as a zero pointer.
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(carObject);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SellObject_Public_Void_CarObject_0, ((Il2CppObjectBase)this).Pointer, (void**)intPtr, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SellObject_Public_Void_CarObject_0, this.Pointer, (void**)intPtr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -294,7 +294,7 @@ public class Garage : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 11055, XrefRangeEnd = 11160, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void GetGarageData()
 	{
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetGarageData_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetGarageData_Public_Void_0, this.Pointer, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -306,7 +306,7 @@ public class Garage : MonoBehaviour
 		// stack buffer.
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(data);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBodys_Private_Void_CarData_0, ((Il2CppObjectBase)this).Pointer, (void**)intPtr, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBodys_Private_Void_CarData_0, this.Pointer, (void**)intPtr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -314,7 +314,7 @@ public class Garage : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 11193, XrefRangeEnd = 11359, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void SaveGarageData()
 	{
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveGarageData_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveGarageData_Public_Void_0, this.Pointer, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -324,7 +324,7 @@ public class Garage : MonoBehaviour
 	{
 		// The returned string is a native string pointer and is converted to a managed string only
 		// after the exception check.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPath_Public_String_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPath_Public_String_0, this.Pointer, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return IL2CPP.Il2CppStringToManaged(intPtr);
 	}
@@ -334,7 +334,7 @@ public class Garage : MonoBehaviour
 	public unsafe Garage()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Garage>.NativeClassPtr))
 	{
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out var exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

@@ -212,7 +212,7 @@ public class InGameUIMgr : MonoBehaviour
 			{
 				IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_quick);
 				// The native bool is one byte; any nonzero value reads as true.
-				return *(byte*)(void*)num != 0;
+				return *(byte*)num != 0;
 			}
 			set
 			{

@@ -46,13 +46,13 @@ public class MenuText : MonoBehaviour
     {
         // The result is unused. The call only makes the method throw before invoking when the
         // wrapper has no native object.
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
         // A single argument slot on the stack, valid only for this call. The managed string is
         // converted to a native string before it is passed.
         IntPtr* args = stackalloc IntPtr[1];
         *args = IL2CPP.ManagedStringToIl2Cpp(text);
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         // Rethrows a native exception reported by the invoke as a managed one.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
@@ -63,7 +63,7 @@ public class MenuText : MonoBehaviour
     public unsafe MenuText(): this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MenuText>.NativeClassPtr))
     {
         IntPtr exception;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exception);
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -75,12 +75,12 @@ public class MenuText : MonoBehaviour
     public unsafe TextMeshProUGUI text1
     {
         get {
-            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_text1));
+            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_text1));
             IntPtr objectPointer = *(IntPtr*)(void*)fieldAddress;
             Il2CppObjectBase result;
             // A zero pointer maps to null. Otherwise the pooled wrapper for that label is
             // returned.
-            if (objectPointer == (IntPtr)0)
+            if (objectPointer == 0)
             {
                 result = null;
             }
@@ -91,10 +91,10 @@ public class MenuText : MonoBehaviour
             return (TextMeshProUGUI)result;
         }
         set {
-            IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Stores through the GC write barrier so the collector tracks the label reference. A
             // null value writes zero.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr)((byte*)(void*)thisPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_text1)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr)((byte*)thisPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_text1)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -102,10 +102,10 @@ public class MenuText : MonoBehaviour
     public unsafe TextMeshProUGUI text2
     {
         get {
-            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_text2));
+            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_text2));
             IntPtr objectPointer = *(IntPtr*)(void*)fieldAddress;
             Il2CppObjectBase result;
-            if (objectPointer == (IntPtr)0)
+            if (objectPointer == 0)
             {
                 result = null;
             }
@@ -116,8 +116,8 @@ public class MenuText : MonoBehaviour
             return (TextMeshProUGUI)result;
         }
         set {
-            IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr)((byte*)(void*)thisPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_text2)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr)((byte*)thisPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_text2)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

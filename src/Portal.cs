@@ -69,11 +69,11 @@ public class Portal : MonoBehaviour
     {
         // The result is thrown away. This call only makes the method throw before invoking
         // anything when the wrapper has no native object.
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
         // Awake returns nothing, so the returned pointer is unused. A native exception comes back
         // through the out parameter and does not unwind this frame.
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exception);
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         // Rethrows any native exception from the invoke as a managed exception. Without it the
         // failure would pass silently.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -83,9 +83,9 @@ public class Portal : MonoBehaviour
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 61361, XrefRangeEnd = 61371, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void Start()
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exception);
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -93,13 +93,13 @@ public class Portal : MonoBehaviour
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 61371, XrefRangeEnd = 61402, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void OnTriggerEnter2D(Collider2D collision)
     {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
         // A single argument slot on the stack, valid only for this call. The collider is converted
         // without the not-null check, so a null collider is passed on as a zero pointer.
         IntPtr* args = stackalloc IntPtr[1];
-        *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)collision);
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerEnter2D_Private_Void_Collider2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
+        *args = IL2CPP.Il2CppObjectBaseToPtr(collision);
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerEnter2D_Private_Void_Collider2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -109,9 +109,9 @@ public class Portal : MonoBehaviour
     {
         // Same early not-null check as Awake, so Die on a wrapper without a native object throws
         // before the call.
-        IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Die_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exception);
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Die_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -134,7 +134,7 @@ public class Portal : MonoBehaviour
     public unsafe Portal(): this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Portal>.NativeClassPtr))
     {
         IntPtr exception;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out exception);
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -148,23 +148,23 @@ public class Portal : MonoBehaviour
     public unsafe int thePortalRow
     {
         get {
-            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_thePortalRow));
+            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_thePortalRow));
             return *(int*)(void*)fieldAddress;
         }
         set {
-            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_thePortalRow)) = value;
+            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_thePortalRow)) = value;
         }
     }
 
     public unsafe Portal next
     {
         get {
-            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_next));
+            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_next));
             IntPtr objectPointer = *(IntPtr*)(void*)fieldAddress;
             Il2CppObjectBase result;
             // A zero field pointer maps to null. Any other value is returned as the pooled wrapper
             // for that native object.
-            if (objectPointer == (IntPtr)0)
+            if (objectPointer == 0)
             {
                 result = null;
             }
@@ -175,10 +175,10 @@ public class Portal : MonoBehaviour
             return (Portal)result;
         }
         set {
-            IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+            IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The reference is stored through the GC write barrier so the collector sees the new
             // link. A null value stores zero.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr)((byte*)(void*)thisPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_next)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr)((byte*)thisPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_next)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -186,10 +186,10 @@ public class Portal : MonoBehaviour
     public unsafe Portal pre
     {
         get {
-            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pre));
+            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pre));
             IntPtr objectPointer = *(IntPtr*)(void*)fieldAddress;
             Il2CppObjectBase result;
-            if (objectPointer == (IntPtr)0)
+            if (objectPointer == 0)
             {
                 result = null;
             }
@@ -200,8 +200,8 @@ public class Portal : MonoBehaviour
             return (Portal)result;
         }
         set {
-            IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr)((byte*)(void*)thisPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pre)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr)((byte*)thisPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pre)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -209,10 +209,10 @@ public class Portal : MonoBehaviour
     public unsafe Transform axis
     {
         get {
-            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_axis));
+            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_axis));
             IntPtr objectPointer = *(IntPtr*)(void*)fieldAddress;
             Il2CppObjectBase result;
-            if (objectPointer == (IntPtr)0)
+            if (objectPointer == 0)
             {
                 result = null;
             }
@@ -223,8 +223,8 @@ public class Portal : MonoBehaviour
             return (Transform)result;
         }
         set {
-            IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr)((byte*)(void*)thisPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_axis)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+            IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr)((byte*)thisPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_axis)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -233,11 +233,11 @@ public class Portal : MonoBehaviour
     public unsafe Towards Towards
     {
         get {
-            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Towards));
+            IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Towards));
             return *(Towards*)(void*)fieldAddress;
         }
         set {
-            *(Towards*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Towards)) = value;
+            *(Towards*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Towards)) = value;
         }
     }
 }

@@ -40,7 +40,7 @@ namespace Il2Cpp
         public static unsafe void SetBox(int level)
         {
             IntPtr intPtr;
-            IntPtr* intPtr2 = stackalloc IntPtr[(int)1];
+            IntPtr* intPtr2 = stackalloc IntPtr[1];
             *intPtr2 = (IntPtr)(&level);
             IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(TowerMgr.NativeMethodInfoPtr_SetBox_Public_Static_Void_Int32_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -55,7 +55,7 @@ namespace Il2Cpp
             IntPtr intPtr;
             // The single argument slot holds the board. A null board is passed on as a null
             // pointer instead of being rejected here.
-            IntPtr* intPtr2 = stackalloc IntPtr[(int)1];
+            IntPtr* intPtr2 = stackalloc IntPtr[1];
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(board);
             // This is a static call, so the instance argument is IntPtr.Zero.
             IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(TowerMgr.NativeMethodInfoPtr_Tower3_Private_Static_Void_Board_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
@@ -72,7 +72,7 @@ namespace Il2Cpp
         public static unsafe void Tower4(Board board)
         {
             IntPtr intPtr;
-            IntPtr* intPtr2 = stackalloc IntPtr[(int)1];
+            IntPtr* intPtr2 = stackalloc IntPtr[1];
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(board);
             IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(TowerMgr.NativeMethodInfoPtr_Tower4_Private_Static_Void_Board_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -85,7 +85,7 @@ namespace Il2Cpp
         public static unsafe void Tower5(Board board)
         {
             IntPtr intPtr;
-            IntPtr* intPtr2 = stackalloc IntPtr[(int)1];
+            IntPtr* intPtr2 = stackalloc IntPtr[1];
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(board);
             IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(TowerMgr.NativeMethodInfoPtr_Tower5_Private_Static_Void_Board_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -98,7 +98,7 @@ namespace Il2Cpp
         public static unsafe void Tower6(Board board)
         {
             IntPtr intPtr;
-            IntPtr* intPtr2 = stackalloc IntPtr[(int)1];
+            IntPtr* intPtr2 = stackalloc IntPtr[1];
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(board);
             IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(TowerMgr.NativeMethodInfoPtr_Tower6_Private_Static_Void_Board_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -111,7 +111,7 @@ namespace Il2Cpp
         public static unsafe int GetZombieRow(int level, int row, int index, ZombieType zombieType)
         {
             IntPtr intPtr;
-            IntPtr* intPtr2 = stackalloc IntPtr[(int)4];
+            IntPtr* intPtr2 = stackalloc IntPtr[4];
             intPtr2[0] = (IntPtr)(&level);
             intPtr2[1] = (IntPtr)(&row);
             intPtr2[2] = (IntPtr)(&index);
@@ -124,7 +124,7 @@ namespace Il2Cpp
         public static unsafe float GetZombieX(int level, int row)
         {
             IntPtr intPtr;
-            IntPtr* intPtr2 = stackalloc IntPtr[(int)2];
+            IntPtr* intPtr2 = stackalloc IntPtr[2];
             intPtr2[0] = (IntPtr)(&level);
             intPtr2[1] = (IntPtr)(&row);
             IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(TowerMgr.NativeMethodInfoPtr_GetZombieX_Public_Static_Single_Int32_Int32_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
@@ -138,7 +138,7 @@ namespace Il2Cpp
         public static unsafe void SetZombiePosition(int level, Zombie zombie, int row)
         {
             IntPtr intPtr;
-            IntPtr* intPtr2 = stackalloc IntPtr[(int)3];
+            IntPtr* intPtr2 = stackalloc IntPtr[3];
             intPtr2[0] = (IntPtr)(&level);
             intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(zombie);
             intPtr2[2] = (IntPtr)(&row);
@@ -149,7 +149,7 @@ namespace Il2Cpp
         public static unsafe bool LeftZombie(ZombieType zombieType)
         {
             IntPtr intPtr;
-            IntPtr* intPtr2 = stackalloc IntPtr[(int)1];
+            IntPtr* intPtr2 = stackalloc IntPtr[1];
             *intPtr2 = (IntPtr)(&zombieType);
             IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(TowerMgr.NativeMethodInfoPtr_LeftZombie_Private_Static_Boolean_ZombieType_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -159,7 +159,7 @@ namespace Il2Cpp
         public static unsafe ZombieType GetZombieType(int level, ZombieType zombieType)
         {
             IntPtr intPtr;
-            IntPtr* intPtr2 = stackalloc IntPtr[(int)2];
+            IntPtr* intPtr2 = stackalloc IntPtr[2];
             intPtr2[0] = (IntPtr)(&level);
             intPtr2[1] = (IntPtr)(&zombieType);
             IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(TowerMgr.NativeMethodInfoPtr_GetZombieType_Public_Static_ZombieType_Int32_ZombieType_0, IntPtr.Zero, (void**)intPtr2, out intPtr);

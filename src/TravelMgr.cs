@@ -265,7 +265,7 @@ public class TravelMgr : UnityEngine.MonoBehaviour
         get
         {
             nint il2cppObjectBase;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_Instance, (void*)(&il2cppObjectBase));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_Instance, &il2cppObjectBase);
             var obj = il2cppObjectBase;
             global::Il2Cpp.TravelMgr result;
             // A zero slot comes back as null, so callers must check before using it.
@@ -318,7 +318,7 @@ public class TravelMgr : UnityEngine.MonoBehaviour
             // The store goes through il2cpp_gc_wbarrier_set_field rather than a plain pointer
             // write so the native garbage collector records the new reference. A null value stores
             // zero and clears the field.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(il2cppObjectBase, (nint)((byte*)(void*)il2cppObjectBase + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_unlockPlant)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(il2cppObjectBase, (nint)((byte*)il2cppObjectBase + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_unlockPlant)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -346,7 +346,7 @@ public class TravelMgr : UnityEngine.MonoBehaviour
         {
             var il2cppObjectBase = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Same write-barrier store as unlockPlant. A null value clears the field.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(il2cppObjectBase, (nint)((byte*)(void*)il2cppObjectBase + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_advancedUpgrades)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(il2cppObjectBase, (nint)((byte*)il2cppObjectBase + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_advancedUpgrades)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -374,7 +374,7 @@ public class TravelMgr : UnityEngine.MonoBehaviour
         {
             var il2cppObjectBase = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Same write-barrier store as unlockPlant. A null value clears the field.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(il2cppObjectBase, (nint)((byte*)(void*)il2cppObjectBase + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_advancedUnlockRound)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(il2cppObjectBase, (nint)((byte*)il2cppObjectBase + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_advancedUnlockRound)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -402,7 +402,7 @@ public class TravelMgr : UnityEngine.MonoBehaviour
         {
             var il2cppObjectBase = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Same write-barrier store as unlockPlant. A null value clears the field.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(il2cppObjectBase, (nint)((byte*)(void*)il2cppObjectBase + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_ultimateUpgrades)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(il2cppObjectBase, (nint)((byte*)il2cppObjectBase + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_ultimateUpgrades)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -430,7 +430,7 @@ public class TravelMgr : UnityEngine.MonoBehaviour
         {
             var il2cppObjectBase = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Same write-barrier store as unlockPlant. A null value clears the field.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(il2cppObjectBase, (nint)((byte*)(void*)il2cppObjectBase + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_debuff)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(il2cppObjectBase, (nint)((byte*)il2cppObjectBase + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_debuff)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -459,7 +459,7 @@ public class TravelMgr : UnityEngine.MonoBehaviour
         {
             var il2cppObjectBase = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Same write-barrier store as the array fields. A null value clears the field.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(il2cppObjectBase, (nint)((byte*)(void*)il2cppObjectBase + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_ulockTemp)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(il2cppObjectBase, (nint)((byte*)il2cppObjectBase + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_ulockTemp)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -474,7 +474,7 @@ public class TravelMgr : UnityEngine.MonoBehaviour
             nint il2cppObjectBase;
             // Static fields are read by value into a local pointer rather than through an object
             // offset.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_advancedBuffs, (void*)(&il2cppObjectBase));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_advancedBuffs, &il2cppObjectBase);
             var obj = il2cppObjectBase;
             Il2CppSystem.Collections.Generic.Dictionary<int, string> result;
             if (obj == 0)
@@ -502,7 +502,7 @@ public class TravelMgr : UnityEngine.MonoBehaviour
         get
         {
             nint il2cppObjectBase;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_ultimateBuffs, (void*)(&il2cppObjectBase));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_ultimateBuffs, &il2cppObjectBase);
             var obj = il2cppObjectBase;
             Il2CppSystem.Collections.Generic.Dictionary<int, string> result;
             if (obj == 0)
@@ -530,7 +530,7 @@ public class TravelMgr : UnityEngine.MonoBehaviour
         get
         {
             nint il2cppObjectBase;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_unlocks, (void*)(&il2cppObjectBase));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_unlocks, &il2cppObjectBase);
             var obj = il2cppObjectBase;
             Il2CppSystem.Collections.Generic.Dictionary<int, string> result;
             if (obj == 0)
@@ -558,7 +558,7 @@ public class TravelMgr : UnityEngine.MonoBehaviour
         get
         {
             nint il2cppObjectBase;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_debuffs, (void*)(&il2cppObjectBase));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_debuffs, &il2cppObjectBase);
             var obj = il2cppObjectBase;
             Il2CppSystem.Collections.Generic.Dictionary<int, string> result;
             if (obj == 0)
@@ -655,7 +655,7 @@ public class TravelMgr : UnityEngine.MonoBehaviour
             get
             {
                 nint il2cppObjectBase;
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Il2Cpp.TravelMgr.__c.NativeFieldInfoPtr___9, (void*)(&il2cppObjectBase));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Il2Cpp.TravelMgr.__c.NativeFieldInfoPtr___9, &il2cppObjectBase);
                 var obj = il2cppObjectBase;
                 global::Il2Cpp.TravelMgr.__c result;
                 if (obj == 0)
@@ -682,7 +682,7 @@ public class TravelMgr : UnityEngine.MonoBehaviour
             get
             {
                 nint il2cppObjectBase;
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Il2Cpp.TravelMgr.__c.NativeFieldInfoPtr___9__10_0, (void*)(&il2cppObjectBase));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Il2Cpp.TravelMgr.__c.NativeFieldInfoPtr___9__10_0, &il2cppObjectBase);
                 var obj = il2cppObjectBase;
                 Il2CppSystem.Predicate<global::Il2Cpp.Plant> result;
                 if (obj == 0)

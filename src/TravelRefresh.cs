@@ -29,7 +29,7 @@ namespace Il2Cpp
             IntPtr __exception = default;
             // No arguments are passed. A native exception comes back through __exception instead
             // of unwinding through managed frames.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
             // Rethrows a captured native exception as a managed one. Without this call, native
             // failures would pass unnoticed.
             Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -41,7 +41,7 @@ namespace Il2Cpp
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -55,7 +55,7 @@ namespace Il2Cpp
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnMouseEnter_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnMouseEnter_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -65,7 +65,7 @@ namespace Il2Cpp
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnMouseExit_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnMouseExit_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -75,7 +75,7 @@ namespace Il2Cpp
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnMouseDown_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnMouseDown_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -85,7 +85,7 @@ namespace Il2Cpp
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnMouseUpAsButton_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnMouseUpAsButton_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -206,7 +206,7 @@ namespace Il2Cpp
         public unsafe TravelRefresh() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TravelRefresh>.NativeClassPtr))
         {
             IntPtr __exception = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 

@@ -26,7 +26,7 @@ namespace Il2Cpp
             // Throws first if this wrapper has no native object. The pointer itself is discarded.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
             // Rethrows a native exception captured by the call above as a managed one.
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -37,7 +37,7 @@ namespace Il2Cpp
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -75,7 +75,7 @@ namespace Il2Cpp
         public unsafe UIDifficulty() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UIDifficulty>.NativeClassPtr))
         {
             IntPtr __exception = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 

@@ -36,7 +36,7 @@ public class UltimateJacksonTurn : MonoBehaviour
 	{
 		get
 		{
-			byte* ptr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			byte* ptr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int offset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombie);
 			IntPtr intPtr = *(IntPtr*)(ptr + offset);
 			Zombie result = null;
@@ -50,11 +50,11 @@ public class UltimateJacksonTurn : MonoBehaviour
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int offset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zombie);
 			// The store goes through the write barrier so the native garbage collector tracks the
 			// new Zombie reference.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + offset, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + offset, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -62,7 +62,7 @@ public class UltimateJacksonTurn : MonoBehaviour
 	{
 		get
 		{
-			byte* ptr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			byte* ptr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int offset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_anim);
 			IntPtr intPtr = *(IntPtr*)(ptr + offset);
 			Animator result = null;
@@ -74,10 +74,10 @@ public class UltimateJacksonTurn : MonoBehaviour
 		}
 		set
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int offset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_anim);
 			// Same write-barrier rule as zombie: every reference field store must go through it.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + offset, IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + offset, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -85,14 +85,14 @@ public class UltimateJacksonTurn : MonoBehaviour
 	{
 		get
 		{
-			byte* ptr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			byte* ptr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int offset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_active);
 			// active is a value field, read and written directly at its offset with no barrier.
 			return *(bool*)(ptr + offset);
 		}
 		set
 		{
-			byte* ptr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			byte* ptr = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			int offset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_active);
 			*(bool*)(ptr + offset) = value;
 		}
@@ -103,8 +103,8 @@ public class UltimateJacksonTurn : MonoBehaviour
 	public unsafe void Awake()
 	{
 		// Makes sure a native object backs this wrapper before invoking.
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out IntPtr exc);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -115,8 +115,8 @@ public class UltimateJacksonTurn : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 11944L, XrefRangeEnd = 11948L)]
 	public unsafe void Turn()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Turn_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out IntPtr exc);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Turn_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -128,8 +128,8 @@ public class UltimateJacksonTurn : MonoBehaviour
 	[CachedScanResults(RefRangeStart = 0L, RefRangeEnd = 0L, XrefRangeStart = 11948L, XrefRangeEnd = 11966L)]
 	public unsafe void AnimSummon()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimSummon_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out IntPtr exc);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimSummon_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -138,11 +138,11 @@ public class UltimateJacksonTurn : MonoBehaviour
 	/// </summary>
 	public unsafe void SummonZombie(float x, int row)
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* args = stackalloc IntPtr[2];
 		args[0] = (IntPtr)(&x);
 		args[1] = (IntPtr)(&row);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SummonZombie_Private_Void_Single_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out IntPtr exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SummonZombie_Private_Void_Single_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -155,7 +155,7 @@ public class UltimateJacksonTurn : MonoBehaviour
 	public unsafe UltimateJacksonTurn()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UltimateJacksonTurn>.NativeClassPtr))
 	{
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out IntPtr exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
