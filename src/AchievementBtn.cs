@@ -55,7 +55,7 @@ namespace Il2Cpp
             IntPtr intPtr;
             // The method is resolved through this object's virtual slot, so a subclass override
             // runs rather than only this class's body.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AchievementBtn.NativeMethodInfoPtr_OnMouseUpAsButton_Protected_Virtual_Void_0), base.Pointer, null, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), AchievementBtn.NativeMethodInfoPtr_OnMouseUpAsButton_Protected_Virtual_Void_0), base.Pointer, null, out intPtr);
             // A native exception comes back through intPtr and is raised here as a managed one.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }

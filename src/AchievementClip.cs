@@ -270,7 +270,7 @@ namespace Il2Cpp
             IntPtr intPtr;
             // The fixed method handle is invoked directly, so unlike AchievementBtn no subclass
             // override is looked up.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AchievementClip.NativeMethodInfoPtr_OnDrawGizmosSelected_Private_Void_0, base.Pointer, null, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(AchievementClip.NativeMethodInfoPtr_OnDrawGizmosSelected_Private_Void_0, base.Pointer, null, out intPtr);
             // A native exception returned through intPtr is rethrown here as a managed one.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
@@ -281,7 +281,7 @@ namespace Il2Cpp
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AchievementClip.NativeMethodInfoPtr_Start_Private_Void_0, base.Pointer, null, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(AchievementClip.NativeMethodInfoPtr_Start_Private_Void_0, base.Pointer, null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -304,7 +304,7 @@ namespace Il2Cpp
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AchievementClip.NativeMethodInfoPtr_OnMouseEnter_Private_Void_0, base.Pointer, null, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(AchievementClip.NativeMethodInfoPtr_OnMouseEnter_Private_Void_0, base.Pointer, null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -314,7 +314,7 @@ namespace Il2Cpp
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AchievementClip.NativeMethodInfoPtr_OnMouseExit_Private_Void_0, base.Pointer, null, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(AchievementClip.NativeMethodInfoPtr_OnMouseExit_Private_Void_0, base.Pointer, null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

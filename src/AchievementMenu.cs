@@ -226,7 +226,7 @@ public class AchievementMenu : MonoBehaviour
 		IntPtr exc;
 		// The method takes no arguments, so the argument array is null. Any native exception is
 		// returned through exc, not thrown.
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(AchievementMenu.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		IL2CPP.il2cpp_runtime_invoke(AchievementMenu.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		// This turns a native exception reported in exc into a managed one. A zero exc means the
 		// call succeeded.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -238,7 +238,7 @@ public class AchievementMenu : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(AchievementMenu.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		IL2CPP.il2cpp_runtime_invoke(AchievementMenu.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -248,7 +248,7 @@ public class AchievementMenu : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(AchievementMenu.NativeMethodInfoPtr_ScrollWheelUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		IL2CPP.il2cpp_runtime_invoke(AchievementMenu.NativeMethodInfoPtr_ScrollWheelUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -258,7 +258,7 @@ public class AchievementMenu : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(AchievementMenu.NativeMethodInfoPtr_ClickUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		IL2CPP.il2cpp_runtime_invoke(AchievementMenu.NativeMethodInfoPtr_ClickUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -267,7 +267,7 @@ public class AchievementMenu : MonoBehaviour
 	public unsafe AchievementMenu() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AchievementMenu>.NativeClassPtr))
 	{
 		IntPtr exc;
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(AchievementMenu.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		IL2CPP.il2cpp_runtime_invoke(AchievementMenu.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

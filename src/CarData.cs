@@ -140,7 +140,7 @@ namespace Il2Cpp
             // runs on it. The null argument array matches that empty parameter list.
             IntPtr __exception;
             IntPtr* __args = null;
-            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
             // An exception raised inside the game's constructor is rethrown here as a managed
             // exception.

@@ -31,7 +31,7 @@ public unsafe class CarUIBtn : UIBtn
     public override void OnMouseUpAsButton()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        nint exception = 0;
+        nint exception;
         void** arguments = null;
         // Resolves the override through the object's runtime type, so a native subclass's version
         // runs rather than this class's own.
@@ -44,7 +44,7 @@ public unsafe class CarUIBtn : UIBtn
     [CachedScanResults(RefRangeStart = 10845, RefRangeEnd = 10847, XrefRangeStart = 10844, XrefRangeEnd = 10845, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public CarUIBtn() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CarUIBtn>.NativeClassPtr))
     {
-        nint exception = 0;
+        nint exception;
         void** arguments = null;
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);

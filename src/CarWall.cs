@@ -25,7 +25,7 @@ public unsafe class CarWall : MonoBehaviour
     [CachedScanResults(RefRangeStart = 6, RefRangeEnd = 31, XrefRangeStart = 6, XrefRangeEnd = 31, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public CarWall() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CarWall>.NativeClassPtr))
     {
-        nint exception = 0;
+        nint exception;
         void** arguments = null;
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);

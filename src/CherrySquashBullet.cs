@@ -22,7 +22,7 @@ public class CherrySquashBullet : SquashBullet
 	{
 		// Throws before any native call if this wrapper holds no native object.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exc = default(IntPtr);
+		IntPtr exc;
 		// Resolved through the object's virtual table, so a native override in a further subclass
 		// is the one that runs.
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AttackZombie_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
@@ -44,7 +44,7 @@ public class CherrySquashBullet : SquashBullet
 	public unsafe CherrySquashBullet()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CherrySquashBullet>.NativeClassPtr))
 	{
-		IntPtr exc = default(IntPtr);
+		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

@@ -66,7 +66,7 @@ public class CustomBlockData : Il2CppSystem.Object
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CustomBlockData>.NativeClassPtr))
     {
         // The native call reports failure through exc instead of throwing.
-        IntPtr exc = default(IntPtr);
+        IntPtr exc;
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         // Any native exception is raised as a managed one here, so a failed constructor does not
         // return silently.

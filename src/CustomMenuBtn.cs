@@ -44,12 +44,12 @@ namespace Il2Cpp
         public unsafe override void OnMouseUpAsButton()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr exc = default;
+            IntPtr exc;
             void** param = null;
             // Resolves the override through the object's own vtable before invoking, so a game
             // subclass that overrides OnMouseUpAsButton runs its version; calling the stored
             // method pointer directly would skip it.
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnMouseUpAsButton_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnMouseUpAsButton_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -60,9 +60,9 @@ namespace Il2Cpp
             // Throws on a null or collected native object before any pointer is handed to the
             // runtime; the same check is repeated in the invoke argument.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr exc = default;
+            IntPtr exc;
             void** param = null;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveData_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveData_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
             // A managed exception raised inside the native routine comes back through exc and is
             // rethrown here as an Il2CppException, so failures are never silently dropped.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -73,9 +73,9 @@ namespace Il2Cpp
         public unsafe void Update()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr exc = default;
+            IntPtr exc;
             void** param = null;
-            IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -84,7 +84,7 @@ namespace Il2Cpp
         public unsafe CustomMenuBtn()
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CustomMenuBtn>.NativeClassPtr))
         {
-            IntPtr exc = default;
+            IntPtr exc;
             void** param = null;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);

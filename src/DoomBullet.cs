@@ -42,7 +42,7 @@ public class DoomBullet : Bullet
 	public override unsafe void Awake()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exc = default(IntPtr);
+		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -67,7 +67,7 @@ public class DoomBullet : Bullet
 	public override unsafe void HitLand()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exc = default(IntPtr);
+		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HitLand_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -95,7 +95,7 @@ public class DoomBullet : Bullet
 	public unsafe DoomBullet()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DoomBullet>.NativeClassPtr))
 	{
-		IntPtr exc = default(IntPtr);
+		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

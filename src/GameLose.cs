@@ -36,7 +36,7 @@ public class GameLose : MonoBehaviour
 	public unsafe GameLose()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameLose>.NativeClassPtr))
 	{
-		nint exc = default(nint);
+		nint exc;
 		// No argument array is needed because the native constructor takes no parameters.
 		nint* param = null;
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);

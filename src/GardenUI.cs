@@ -86,7 +86,7 @@ public unsafe class GardenUI : MonoBehaviour
 	public void OnDestroy()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exc = default(IntPtr);
+		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -96,7 +96,7 @@ public unsafe class GardenUI : MonoBehaviour
 	public void Awake()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exc = default(IntPtr);
+		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -106,7 +106,7 @@ public unsafe class GardenUI : MonoBehaviour
 	public void Start()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exc = default(IntPtr);
+		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -128,7 +128,7 @@ public unsafe class GardenUI : MonoBehaviour
 	public void Update()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exc = default(IntPtr);
+		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -138,7 +138,7 @@ public unsafe class GardenUI : MonoBehaviour
 	public void FixedUpdate()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exc = default(IntPtr);
+		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FixedUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -148,7 +148,7 @@ public unsafe class GardenUI : MonoBehaviour
 	public void LightPlant()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exc = default(IntPtr);
+		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LightPlant_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -158,7 +158,7 @@ public unsafe class GardenUI : MonoBehaviour
 	public void LeftClickWithSomething()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exc = default(IntPtr);
+		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LeftClickWithSomething_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -168,7 +168,7 @@ public unsafe class GardenUI : MonoBehaviour
 	public void GetCurrentBox()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exc = default(IntPtr);
+		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCurrentBox_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -178,7 +178,7 @@ public unsafe class GardenUI : MonoBehaviour
 	public void MouseToolUpdate()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exc = default(IntPtr);
+		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MouseToolUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -188,7 +188,7 @@ public unsafe class GardenUI : MonoBehaviour
 	public void MouseUpdate()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exc = default(IntPtr);
+		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MouseUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -222,7 +222,7 @@ public unsafe class GardenUI : MonoBehaviour
 	public void LeftClickWithNothing()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exc = default(IntPtr);
+		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LeftClickWithNothing_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -232,7 +232,7 @@ public unsafe class GardenUI : MonoBehaviour
 	public void RightClick()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exc = default(IntPtr);
+		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RightClick_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -242,7 +242,7 @@ public unsafe class GardenUI : MonoBehaviour
 	public void EnterStore()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exc = default(IntPtr);
+		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterStore_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -263,7 +263,7 @@ public unsafe class GardenUI : MonoBehaviour
 	public void ExitStore()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exc = default(IntPtr);
+		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExitStore_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -273,7 +273,7 @@ public unsafe class GardenUI : MonoBehaviour
 	public void EnterNextPage()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exc = default(IntPtr);
+		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterNextPage_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -283,7 +283,7 @@ public unsafe class GardenUI : MonoBehaviour
 	public void EnterLastPage()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exc = default(IntPtr);
+		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnterLastPage_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -293,7 +293,7 @@ public unsafe class GardenUI : MonoBehaviour
 	public GardenUI()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GardenUI>.NativeClassPtr))
 	{
-		IntPtr exc = default(IntPtr);
+		IntPtr exc;
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

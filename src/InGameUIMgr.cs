@@ -73,7 +73,7 @@ public class InGameUIMgr : MonoBehaviour
 				// This first call throws if the wrapper no longer points at a native object,
 				// before any native call is made.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = default(IntPtr);
+				IntPtr intPtr;
 				// A native exception comes back through the out pointer rather than being thrown,
 				// so the next line must run before the result is used.
 				IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
@@ -104,7 +104,7 @@ public class InGameUIMgr : MonoBehaviour
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = default(IntPtr);
+				IntPtr intPtr;
 				IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				nint num2 = num;
@@ -327,7 +327,7 @@ public class InGameUIMgr : MonoBehaviour
 		public unsafe void System_IDisposable_Dispose()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr intPtr;
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -357,7 +357,7 @@ public class InGameUIMgr : MonoBehaviour
 		public unsafe void System_Collections_IEnumerator_Reset()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = default(IntPtr);
+			IntPtr intPtr;
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -369,7 +369,7 @@ public class InGameUIMgr : MonoBehaviour
 		public unsafe _MoveCard_d__39(int state)
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<_MoveCard_d__39>.NativeClassPtr))
 		{
-			IntPtr intPtr = default(IntPtr);
+			IntPtr intPtr;
 			void** ptr = stackalloc void*[1];
 			*ptr = &state;
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
@@ -1453,7 +1453,7 @@ public class InGameUIMgr : MonoBehaviour
 	public unsafe void Awake()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = default(IntPtr);
+		IntPtr intPtr;
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -1499,7 +1499,7 @@ public class InGameUIMgr : MonoBehaviour
 	public unsafe void Start()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = default(IntPtr);
+		IntPtr intPtr;
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -1557,7 +1557,7 @@ public class InGameUIMgr : MonoBehaviour
 	public unsafe void Update()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = default(IntPtr);
+		IntPtr intPtr;
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -1570,7 +1570,7 @@ public class InGameUIMgr : MonoBehaviour
 	public unsafe void PauseGame()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr = default(IntPtr);
+		IntPtr intPtr;
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PauseGame_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -1618,7 +1618,7 @@ public class InGameUIMgr : MonoBehaviour
 	public unsafe InGameUIMgr()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InGameUIMgr>.NativeClassPtr))
 	{
-		IntPtr intPtr = default(IntPtr);
+		IntPtr intPtr;
 		// The native constructor sets up field values; skipping it would leave the new object with
 		// zeroed fields.
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);

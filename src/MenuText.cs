@@ -63,7 +63,7 @@ public class MenuText : MonoBehaviour
     public unsafe MenuText(): this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MenuText>.NativeClassPtr))
     {
         IntPtr exception;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -100,7 +100,7 @@ public class MixData : Il2CppSystem.Object
 			// exception slot matters.
 			IntPtr obj;
 			IntPtr* ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 
@@ -371,7 +371,7 @@ public class MixData : Il2CppSystem.Object
 		// The native object was allocated by the chained constructor but its constructor body has
 		// not run. This call runs it, so the native field initializers take effect before the
 		// wrapper is used.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -387,7 +387,7 @@ public class MixData : Il2CppSystem.Object
 		IntPtr* ptr = null;
 		// Static native method with no arguments, so both the instance pointer and the argument
 		// array are zero or null.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitDisMixData_Public_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitDisMixData_Public_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -401,7 +401,7 @@ public class MixData : Il2CppSystem.Object
 	{
 		IntPtr obj;
 		IntPtr* ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitMixData_Public_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitMixData_Public_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -414,7 +414,7 @@ public class MixData : Il2CppSystem.Object
 	{
 		IntPtr obj;
 		IntPtr* ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FirstMix_Public_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FirstMix_Public_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -424,7 +424,7 @@ public class MixData : Il2CppSystem.Object
 	{
 		IntPtr obj;
 		IntPtr* ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PuffMix_Public_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PuffMix_Public_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -438,7 +438,7 @@ public class MixData : Il2CppSystem.Object
 	{
 		IntPtr obj;
 		IntPtr* ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FogPlant_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FogPlant_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -448,7 +448,7 @@ public class MixData : Il2CppSystem.Object
 	{
 		IntPtr obj;
 		IntPtr* ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RoofPlant_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RoofPlant_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -458,7 +458,7 @@ public class MixData : Il2CppSystem.Object
 	{
 		IntPtr obj;
 		IntPtr* ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitTravel_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitTravel_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -468,7 +468,7 @@ public class MixData : Il2CppSystem.Object
 	{
 		IntPtr obj;
 		IntPtr* ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SubInit_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SubInit_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -482,7 +482,7 @@ public class MixData : Il2CppSystem.Object
 	{
 		IntPtr obj;
 		IntPtr* ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SpecialPlant_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SpecialPlant_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -509,7 +509,7 @@ public class MixData : Il2CppSystem.Object
 	{
 		IntPtr obj;
 		IntPtr* ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv27_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv27_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -519,7 +519,7 @@ public class MixData : Il2CppSystem.Object
 	{
 		IntPtr obj;
 		IntPtr* ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv26_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv26_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -529,7 +529,7 @@ public class MixData : Il2CppSystem.Object
 	{
 		IntPtr obj;
 		IntPtr* ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv25_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv25_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -539,7 +539,7 @@ public class MixData : Il2CppSystem.Object
 	{
 		IntPtr obj;
 		IntPtr* ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv24_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv24_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -549,7 +549,7 @@ public class MixData : Il2CppSystem.Object
 	{
 		IntPtr obj;
 		IntPtr* ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv23_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv23_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -559,7 +559,7 @@ public class MixData : Il2CppSystem.Object
 	{
 		IntPtr obj;
 		IntPtr* ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv22_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv22_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -569,7 +569,7 @@ public class MixData : Il2CppSystem.Object
 	{
 		IntPtr obj;
 		IntPtr* ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv21_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv21_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -579,7 +579,7 @@ public class MixData : Il2CppSystem.Object
 	{
 		IntPtr obj;
 		IntPtr* ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv20_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv20_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -589,7 +589,7 @@ public class MixData : Il2CppSystem.Object
 	{
 		IntPtr obj;
 		IntPtr* ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv19_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv19_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -603,7 +603,7 @@ public class MixData : Il2CppSystem.Object
 	{
 		IntPtr obj;
 		IntPtr* ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv2_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv2_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -613,7 +613,7 @@ public class MixData : Il2CppSystem.Object
 	{
 		IntPtr obj;
 		IntPtr* ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv3_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv3_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -623,7 +623,7 @@ public class MixData : Il2CppSystem.Object
 	{
 		IntPtr obj;
 		IntPtr* ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv4_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv4_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -633,7 +633,7 @@ public class MixData : Il2CppSystem.Object
 	{
 		IntPtr obj;
 		IntPtr* ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv5_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv5_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -643,7 +643,7 @@ public class MixData : Il2CppSystem.Object
 	{
 		IntPtr obj;
 		IntPtr* ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv6_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv6_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -653,7 +653,7 @@ public class MixData : Il2CppSystem.Object
 	{
 		IntPtr obj;
 		IntPtr* ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv7_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv7_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -663,7 +663,7 @@ public class MixData : Il2CppSystem.Object
 	{
 		IntPtr obj;
 		IntPtr* ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv8_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv8_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -673,7 +673,7 @@ public class MixData : Il2CppSystem.Object
 	{
 		IntPtr obj;
 		IntPtr* ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv9_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv9_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -683,7 +683,7 @@ public class MixData : Il2CppSystem.Object
 	{
 		IntPtr obj;
 		IntPtr* ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv10_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv10_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -693,7 +693,7 @@ public class MixData : Il2CppSystem.Object
 	{
 		IntPtr obj;
 		IntPtr* ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv11_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv11_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -703,7 +703,7 @@ public class MixData : Il2CppSystem.Object
 	{
 		IntPtr obj;
 		IntPtr* ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv12_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv12_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -713,7 +713,7 @@ public class MixData : Il2CppSystem.Object
 	{
 		IntPtr obj;
 		IntPtr* ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv13_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv13_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -723,7 +723,7 @@ public class MixData : Il2CppSystem.Object
 	{
 		IntPtr obj;
 		IntPtr* ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv14_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv14_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -733,7 +733,7 @@ public class MixData : Il2CppSystem.Object
 	{
 		IntPtr obj;
 		IntPtr* ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv15_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv15_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -743,7 +743,7 @@ public class MixData : Il2CppSystem.Object
 	{
 		IntPtr obj;
 		IntPtr* ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv16_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv16_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -753,7 +753,7 @@ public class MixData : Il2CppSystem.Object
 	{
 		IntPtr obj;
 		IntPtr* ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv17_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv17_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -763,7 +763,7 @@ public class MixData : Il2CppSystem.Object
 	{
 		IntPtr obj;
 		IntPtr* ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv18_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv18_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 

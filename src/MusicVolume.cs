@@ -34,7 +34,7 @@ namespace Il2Cpp
             IntPtr __exception;
             // Start takes no parameters, so no argument array is passed.
             IntPtr* __args = null;
-            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0,
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0,
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
             // An exception thrown in the game's Start is rethrown here as a managed exception.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -49,7 +49,7 @@ namespace Il2Cpp
             IntPtr __exception;
             IntPtr* __args = null;
             // The returned pointer is unused because Update returns nothing.
-            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0,
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0,
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -101,7 +101,7 @@ namespace Il2Cpp
         {
             IntPtr __exception;
             IntPtr* __args = null;
-            var __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
                 Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }

@@ -73,7 +73,7 @@ public class Portal : MonoBehaviour
         IntPtr exception;
         // Awake returns nothing, so the returned pointer is unused. A native exception comes back
         // through the out parameter and does not unwind this frame.
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         // Rethrows any native exception from the invoke as a managed exception. Without it the
         // failure would pass silently.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -85,7 +85,7 @@ public class Portal : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -111,7 +111,7 @@ public class Portal : MonoBehaviour
         // before the call.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Die_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Die_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -134,7 +134,7 @@ public class Portal : MonoBehaviour
     public unsafe Portal(): this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Portal>.NativeClassPtr))
     {
         IntPtr exception;
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -57,7 +57,7 @@ public class SurvivalData : Il2CppSystem.Object
 	public unsafe SurvivalData()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SurvivalData>.NativeClassPtr))
 	{
-		IntPtr exception = default(IntPtr);
+		IntPtr exception;
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		// A native exception comes back only through the out pointer; this turns it into a managed
 		// throw.

@@ -26,7 +26,7 @@ namespace Il2Cpp
             // Throws if this wrapper has no native object, before anything else runs. The returned
             // pointer is discarded.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr __exception = default;
+            IntPtr __exception;
             // No arguments are passed. A native exception comes back through __exception instead
             // of unwinding through managed frames.
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
@@ -40,7 +40,7 @@ namespace Il2Cpp
         public unsafe void Start()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr __exception = default;
+            IntPtr __exception;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -54,7 +54,7 @@ namespace Il2Cpp
         public unsafe void OnMouseEnter()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr __exception = default;
+            IntPtr __exception;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnMouseEnter_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -64,7 +64,7 @@ namespace Il2Cpp
         public unsafe void OnMouseExit()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr __exception = default;
+            IntPtr __exception;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnMouseExit_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -74,7 +74,7 @@ namespace Il2Cpp
         public unsafe void OnMouseDown()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr __exception = default;
+            IntPtr __exception;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnMouseDown_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -84,7 +84,7 @@ namespace Il2Cpp
         public unsafe void OnMouseUpAsButton()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr __exception = default;
+            IntPtr __exception;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnMouseUpAsButton_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -205,7 +205,7 @@ namespace Il2Cpp
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 10130, XrefRangeEnd = 10131, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe TravelRefresh() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TravelRefresh>.NativeClassPtr))
         {
-            IntPtr __exception = default;
+            IntPtr __exception;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }

@@ -25,7 +25,7 @@ namespace Il2Cpp
         {
             // Throws first if this wrapper has no native object. The pointer itself is discarded.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr __exception = default;
+            IntPtr __exception;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
             // Rethrows a native exception captured by the call above as a managed one.
             Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -36,7 +36,7 @@ namespace Il2Cpp
         public unsafe void Update()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr __exception = default;
+            IntPtr __exception;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -74,7 +74,7 @@ namespace Il2Cpp
         [CachedScanResults(RefRangeStart = 6, RefRangeEnd = 31, XrefRangeStart = 6, XrefRangeEnd = 31, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe UIDifficulty() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UIDifficulty>.NativeClassPtr))
         {
-            IntPtr __exception = default;
+            IntPtr __exception;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }

@@ -175,13 +175,13 @@ public class UIMgr : UnityEngine.MonoBehaviour
     {
         // Receives the native exception pointer, if any. It stays zero when the call completes
         // normally.
-        System.IntPtr exc = default;
+        System.IntPtr exc;
         // Zero stands in for the argument array because EnterMainMenu takes no parameters and
         // reads none.
         System.IntPtr ptr = System.IntPtr.Zero;
         // The instance argument is zero because the target is static. Every wrapper in this class
         // follows the same pattern.
-        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_EnterMainMenu_Public_Static_Void_0, System.IntPtr.Zero, ((void**)ptr), out exc);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_EnterMainMenu_Public_Static_Void_0, System.IntPtr.Zero, ((void**)ptr), out exc);
         // Turns a non-zero native exception into a managed Il2CppException, so failures inside the
         // game's menu code reach the caller as ordinary exceptions.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -191,11 +191,11 @@ public class UIMgr : UnityEngine.MonoBehaviour
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 69804, RefRangeEnd = 69807, XrefRangeStart = 69747, XrefRangeEnd = 69804, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public static unsafe void EnterAdvantureMenu()
     {
-        System.IntPtr exc = default;
+        System.IntPtr exc;
         System.IntPtr ptr = System.IntPtr.Zero;
         // The menu is spelled "Advanture" to match the native method name, so the spelling must
         // stay as it is.
-        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_EnterAdvantureMenu_Public_Static_Void_0, System.IntPtr.Zero, ((void**)ptr), out exc);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_EnterAdvantureMenu_Public_Static_Void_0, System.IntPtr.Zero, ((void**)ptr), out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -203,10 +203,10 @@ public class UIMgr : UnityEngine.MonoBehaviour
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 69807, XrefRangeEnd = 69827, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public static unsafe void EnterChallengeMenu()
     {
-        System.IntPtr exc = default;
+        System.IntPtr exc;
         System.IntPtr ptr = System.IntPtr.Zero;
         // Same call shape as EnterMainMenu: a static target, no arguments and no return value.
-        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_EnterChallengeMenu_Public_Static_Void_0, System.IntPtr.Zero, ((void**)ptr), out exc);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_EnterChallengeMenu_Public_Static_Void_0, System.IntPtr.Zero, ((void**)ptr), out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -214,9 +214,9 @@ public class UIMgr : UnityEngine.MonoBehaviour
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 69827, XrefRangeEnd = 69847, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public static unsafe void EnterTravelAdv()
     {
-        System.IntPtr exc = default;
+        System.IntPtr exc;
         System.IntPtr ptr = System.IntPtr.Zero;
-        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_EnterTravelAdv_Public_Static_Void_0, System.IntPtr.Zero, ((void**)ptr), out exc);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_EnterTravelAdv_Public_Static_Void_0, System.IntPtr.Zero, ((void**)ptr), out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -224,9 +224,9 @@ public class UIMgr : UnityEngine.MonoBehaviour
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 69847, XrefRangeEnd = 69867, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public static unsafe void EnterTravelGame()
     {
-        System.IntPtr exc = default;
+        System.IntPtr exc;
         System.IntPtr ptr = System.IntPtr.Zero;
-        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_EnterTravelGame_Public_Static_Void_0, System.IntPtr.Zero, ((void**)ptr), out exc);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_EnterTravelGame_Public_Static_Void_0, System.IntPtr.Zero, ((void**)ptr), out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -234,9 +234,9 @@ public class UIMgr : UnityEngine.MonoBehaviour
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 69867, XrefRangeEnd = 69887, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public static unsafe void EnterTravelChallenge()
     {
-        System.IntPtr exc = default;
+        System.IntPtr exc;
         System.IntPtr ptr = System.IntPtr.Zero;
-        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_EnterTravelChallenge_Public_Static_Void_0, System.IntPtr.Zero, ((void**)ptr), out exc);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_EnterTravelChallenge_Public_Static_Void_0, System.IntPtr.Zero, ((void**)ptr), out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -244,9 +244,9 @@ public class UIMgr : UnityEngine.MonoBehaviour
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 69887, XrefRangeEnd = 69907, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public static unsafe void EnterIZEMenu()
     {
-        System.IntPtr exc = default;
+        System.IntPtr exc;
         System.IntPtr ptr = System.IntPtr.Zero;
-        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_EnterIZEMenu_Public_Static_Void_0, System.IntPtr.Zero, ((void**)ptr), out exc);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_EnterIZEMenu_Public_Static_Void_0, System.IntPtr.Zero, ((void**)ptr), out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -254,9 +254,9 @@ public class UIMgr : UnityEngine.MonoBehaviour
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 69907, XrefRangeEnd = 69927, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public static unsafe void EnterSurvivalEMenu()
     {
-        System.IntPtr exc = default;
+        System.IntPtr exc;
         System.IntPtr ptr = System.IntPtr.Zero;
-        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_EnterSurvivalEMenu_Public_Static_Void_0, System.IntPtr.Zero, ((void**)ptr), out exc);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_EnterSurvivalEMenu_Public_Static_Void_0, System.IntPtr.Zero, ((void**)ptr), out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -264,9 +264,9 @@ public class UIMgr : UnityEngine.MonoBehaviour
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 69947, RefRangeEnd = 69948, XrefRangeStart = 69927, XrefRangeEnd = 69947, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public static unsafe void EnterCustomMenu()
     {
-        System.IntPtr exc = default;
+        System.IntPtr exc;
         System.IntPtr ptr = System.IntPtr.Zero;
-        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_EnterCustomMenu_Public_Static_Void_0, System.IntPtr.Zero, ((void**)ptr), out exc);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_EnterCustomMenu_Public_Static_Void_0, System.IntPtr.Zero, ((void**)ptr), out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -274,11 +274,11 @@ public class UIMgr : UnityEngine.MonoBehaviour
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 69962, RefRangeEnd = 69975, XrefRangeStart = 69948, XrefRangeEnd = 69962, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public static unsafe void MenuNormalSettings()
     {
-        System.IntPtr exc = default;
+        System.IntPtr exc;
         System.IntPtr ptr = System.IntPtr.Zero;
         // The target is private on the native side but is exposed publicly here. Its callers
         // inside the game then use the same entry point as mod code.
-        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_MenuNormalSettings_Private_Static_Void_0, System.IntPtr.Zero, ((void**)ptr), out exc);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_MenuNormalSettings_Private_Static_Void_0, System.IntPtr.Zero, ((void**)ptr), out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -330,9 +330,9 @@ public class UIMgr : UnityEngine.MonoBehaviour
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 70192, XrefRangeEnd = 70203, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public static unsafe void EnterHelpMenu()
     {
-        System.IntPtr exc = default;
+        System.IntPtr exc;
         System.IntPtr ptr = System.IntPtr.Zero;
-        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_EnterHelpMenu_Public_Static_Void_0, System.IntPtr.Zero, ((void**)ptr), out exc);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_EnterHelpMenu_Public_Static_Void_0, System.IntPtr.Zero, ((void**)ptr), out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -340,7 +340,7 @@ public class UIMgr : UnityEngine.MonoBehaviour
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 70203, XrefRangeEnd = 70226, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public static unsafe Il2Cpp.MenuText EnterOtherMenu()
     {
-        System.IntPtr exc = default;
+        System.IntPtr exc;
         System.IntPtr ptr = System.IntPtr.Zero;
         // The result comes back as a raw native object pointer, not a managed reference.
         System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_EnterOtherMenu_Public_Static_MenuText_0, System.IntPtr.Zero, ((void**)ptr), out exc);
@@ -364,9 +364,9 @@ public class UIMgr : UnityEngine.MonoBehaviour
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 70226, XrefRangeEnd = 70246, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public static unsafe void EnterOptionMenu()
     {
-        System.IntPtr exc = default;
+        System.IntPtr exc;
         System.IntPtr ptr = System.IntPtr.Zero;
-        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_EnterOptionMenu_Public_Static_Void_0, System.IntPtr.Zero, ((void**)ptr), out exc);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_EnterOptionMenu_Public_Static_Void_0, System.IntPtr.Zero, ((void**)ptr), out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -374,9 +374,9 @@ public class UIMgr : UnityEngine.MonoBehaviour
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 70246, XrefRangeEnd = 70267, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public static unsafe void EnterExploreMenu()
     {
-        System.IntPtr exc = default;
+        System.IntPtr exc;
         System.IntPtr ptr = System.IntPtr.Zero;
-        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_EnterExploreMenu_Public_Static_Void_0, System.IntPtr.Zero, ((void**)ptr), out exc);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_EnterExploreMenu_Public_Static_Void_0, System.IntPtr.Zero, ((void**)ptr), out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -384,9 +384,9 @@ public class UIMgr : UnityEngine.MonoBehaviour
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 70267, XrefRangeEnd = 70288, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public static unsafe void EnterAchievement()
     {
-        System.IntPtr exc = default;
+        System.IntPtr exc;
         System.IntPtr ptr = System.IntPtr.Zero;
-        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_EnterAchievement_Public_Static_Void_0, System.IntPtr.Zero, ((void**)ptr), out exc);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_EnterAchievement_Public_Static_Void_0, System.IntPtr.Zero, ((void**)ptr), out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -404,10 +404,10 @@ public class UIMgr : UnityEngine.MonoBehaviour
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 70341, RefRangeEnd = 70342, XrefRangeStart = 70324, XrefRangeEnd = 70341, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public static unsafe void LookPlant()
     {
-        System.IntPtr exc = default;
+        System.IntPtr exc;
         System.IntPtr ptr = System.IntPtr.Zero;
         // Takes no arguments, so whatever plant it shows is decided entirely on the native side.
-        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_LookPlant_Public_Static_Void_0, System.IntPtr.Zero, ((void**)ptr), out exc);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_LookPlant_Public_Static_Void_0, System.IntPtr.Zero, ((void**)ptr), out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -415,10 +415,10 @@ public class UIMgr : UnityEngine.MonoBehaviour
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 70359, RefRangeEnd = 70361, XrefRangeStart = 70342, XrefRangeEnd = 70359, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public static unsafe void LookZombie()
     {
-        System.IntPtr exc = default;
+        System.IntPtr exc;
         System.IntPtr ptr = System.IntPtr.Zero;
         // Takes no arguments, so the zombie shown is likewise decided on the native side.
-        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_LookZombie_Public_Static_Void_0, System.IntPtr.Zero, ((void**)ptr), out exc);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_LookZombie_Public_Static_Void_0, System.IntPtr.Zero, ((void**)ptr), out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -426,11 +426,11 @@ public class UIMgr : UnityEngine.MonoBehaviour
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 70446, RefRangeEnd = 70459, XrefRangeStart = 70361, XrefRangeEnd = 70446, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public static unsafe void ClearCanvas()
     {
-        System.IntPtr exc = default;
+        System.IntPtr exc;
         System.IntPtr ptr = System.IntPtr.Zero;
         // The field it invokes is private on the native side, but calling it through this public
         // wrapper works the same way.
-        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_ClearCanvas_Private_Static_Void_0, System.IntPtr.Zero, ((void**)ptr), out exc);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_ClearCanvas_Private_Static_Void_0, System.IntPtr.Zero, ((void**)ptr), out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -460,10 +460,10 @@ public class UIMgr : UnityEngine.MonoBehaviour
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 70532, RefRangeEnd = 70533, XrefRangeStart = 70481, XrefRangeEnd = 70532, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public static unsafe void EnterGarden()
     {
-        System.IntPtr exc = default;
+        System.IntPtr exc;
         System.IntPtr ptr = System.IntPtr.Zero;
         // Static and parameterless, so the target and argument pointers are both zero.
-        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_EnterGarden_Public_Static_Void_0, System.IntPtr.Zero, ((void**)ptr), out exc);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_EnterGarden_Public_Static_Void_0, System.IntPtr.Zero, ((void**)ptr), out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -481,10 +481,10 @@ public class UIMgr : UnityEngine.MonoBehaviour
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 70568, XrefRangeEnd = 70601, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public static unsafe void EnterCar()
     {
-        System.IntPtr exc = default;
+        System.IntPtr exc;
         System.IntPtr ptr = System.IntPtr.Zero;
         // Static and parameterless, so the target and argument pointers are both zero.
-        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_EnterCar_Public_Static_Void_0, System.IntPtr.Zero, ((void**)ptr), out exc);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_EnterCar_Public_Static_Void_0, System.IntPtr.Zero, ((void**)ptr), out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -496,13 +496,13 @@ public class UIMgr : UnityEngine.MonoBehaviour
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 6, RefRangeEnd = 31, XrefRangeStart = 6, XrefRangeEnd = 31, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe UIMgr() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2Cpp.UIMgr>.NativeClassPtr))
     {
-        System.IntPtr exc = default;
+        System.IntPtr exc;
         // A null argument array is enough because the native constructor takes no parameters.
         System.IntPtr* ptr = default;
         // This instance is passed as the target, unlike the static calls.
         // Il2CppObjectBaseToPtrNotNull throws instead of passing zero if the wrapper has no native
         // object.
-        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)ptr), out exc);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ((void**)ptr), out exc);
         // A native exception thrown by the constructor surfaces here as a managed exception. The
         // native allocation above has already happened by then.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);

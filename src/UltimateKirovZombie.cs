@@ -107,7 +107,7 @@ public class UltimateKirovZombie : Zombie
 	public unsafe override void Awake()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint exc = default(nint);
+		nint exc;
 		// The method is resolved against the object's runtime class, so an override in a native
 		// subclass runs instead of this class's version.
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
@@ -120,7 +120,7 @@ public class UltimateKirovZombie : Zombie
 	public unsafe override void AttributeEvent()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint exc = default(nint);
+		nint exc;
 		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AttributeEvent_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -130,7 +130,7 @@ public class UltimateKirovZombie : Zombie
 	public unsafe void AnimShoot()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint exc = default(nint);
+		nint exc;
 		// AnimShoot is private, so it is invoked directly through its method handle with no
 		// virtual lookup.
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimShoot_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
@@ -254,7 +254,7 @@ public class UltimateKirovZombie : Zombie
 	public unsafe UltimateKirovZombie()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UltimateKirovZombie>.NativeClassPtr))
 	{
-		nint exc = default(nint);
+		nint exc;
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

@@ -69,7 +69,7 @@ public class UltimateMachineNutZombie : SuperMachineNutZombie
 	public unsafe UltimateMachineNutZombie()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UltimateMachineNutZombie>.NativeClassPtr))
 	{
-		nint exc = default(nint);
+		nint exc;
 		// The native constructor runs on the freshly allocated object, and any native exception is
 		// rethrown as managed.
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
