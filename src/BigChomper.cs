@@ -32,11 +32,10 @@ public unsafe class BigChomper : Chomper
     public override void SetAttackRange()
     {
         IntPtr ret;
-        void** args = null;
         var __this = this.Pointer;
         // The method slot is looked up on the object itself, so a native subclass override runs
         // instead of this class's body.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetAttackRange_Protected_Virtual_Void_0), __this, args, out ret);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetAttackRange_Protected_Virtual_Void_0), __this, null, out ret);
         // This must follow the invoke. It turns a native exception into a managed throw before
         // anything else runs.
         Il2CppException.RaiseExceptionIfNecessary(ret);
@@ -47,9 +46,8 @@ public unsafe class BigChomper : Chomper
     public override void BiteEvent()
     {
         IntPtr ret;
-        void** args = null;
         var __this = this.Pointer;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_BiteEvent_Public_Virtual_Void_0), __this, args, out ret);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_BiteEvent_Public_Virtual_Void_0), __this, null, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
     }
 
@@ -91,9 +89,8 @@ public unsafe class BigChomper : Chomper
     public BigChomper() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BigChomper>.NativeClassPtr))
     {
         IntPtr ret;
-        void** args = null;
         var __this = this.Pointer;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, __this, args, out ret);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, __this, null, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
     }
 

@@ -39,9 +39,8 @@ public unsafe class BigPumpkin : JackboxPumpkin
     public BigPumpkin() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BigPumpkin>.NativeClassPtr))
     {
         IntPtr ret;
-        void** args = null;
         var __this = this.Pointer;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, __this, args, out ret);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, __this, null, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
     }
 

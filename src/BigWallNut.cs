@@ -114,10 +114,9 @@ public unsafe class BigWallNut : Plant
     public override void Start()
     {
         IntPtr ret;
-        void** args = null;
         var __this = this.Pointer;
         // Virtual slot lookup, so a subclass override runs.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), __this, args, out ret);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Start_Protected_Virtual_Void_0), __this, null, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
     }
 
@@ -126,9 +125,8 @@ public unsafe class BigWallNut : Plant
     public override void FixedUpdate()
     {
         IntPtr ret;
-        void** args = null;
         var __this = this.Pointer;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0), __this, args, out ret);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0), __this, null, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
     }
 
@@ -147,9 +145,8 @@ public unsafe class BigWallNut : Plant
     public override void Update()
     {
         IntPtr ret;
-        void** args = null;
         var __this = this.Pointer;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Protected_Virtual_Void_0), __this, args, out ret);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Protected_Virtual_Void_0), __this, null, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
     }
 
@@ -207,9 +204,8 @@ public unsafe class BigWallNut : Plant
     public BigWallNut() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BigWallNut>.NativeClassPtr))
     {
         IntPtr ret;
-        void** args = null;
         var __this = this.Pointer;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, __this, args, out ret);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, __this, null, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
     }
 

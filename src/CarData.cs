@@ -139,9 +139,8 @@ namespace Il2Cpp
             // The native CarData is allocated first, then the game's parameterless constructor
             // runs on it. The null argument array matches that empty parameter list.
             IntPtr __exception;
-            IntPtr* __args = null;
             Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
             // An exception raised inside the game's constructor is rethrown here as a managed
             // exception.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);

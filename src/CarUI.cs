@@ -38,8 +38,7 @@ public unsafe class CarUI : MonoBehaviour
         // Throws before any native call if this wrapper no longer points at a live object.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception;
-        void** arguments = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         // Turns a native exception caught by the invoke into a managed throw, so failures are not
         // silently dropped.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -50,8 +49,7 @@ public unsafe class CarUI : MonoBehaviour
     public CarUI() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CarUI>.NativeClassPtr))
     {
         nint exception;
-        void** arguments = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

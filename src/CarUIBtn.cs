@@ -32,11 +32,10 @@ public unsafe class CarUIBtn : UIBtn
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception;
-        void** arguments = null;
         // Resolves the override through the object's runtime type, so a native subclass's version
         // runs rather than this class's own.
         nint method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnMouseUpAsButton_Protected_Virtual_Void_0);
-        IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
+        IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -45,8 +44,7 @@ public unsafe class CarUIBtn : UIBtn
     public CarUIBtn() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CarUIBtn>.NativeClassPtr))
     {
         nint exception;
-        void** arguments = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -26,8 +26,7 @@ public unsafe class CarWall : MonoBehaviour
     public CarWall() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CarWall>.NativeClassPtr))
     {
         nint exception;
-        void** arguments = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

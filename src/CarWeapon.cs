@@ -182,10 +182,9 @@ public class CarWeapon : CarObject
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
-		IntPtr* ptr = null;
 		// Awake is resolved through the object's virtual method table first, so an override in a
 		// native subclass runs instead of this class's version.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Awake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		// A native exception is returned through the out pointer and rethrown here as a managed
 		// exception; skipping this call would swallow native failures silently.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -197,10 +196,9 @@ public class CarWeapon : CarObject
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
-		IntPtr* ptr = null;
 		// OnUpdate is not virtual on the native side, so the method handle is invoked directly
 		// without a vtable lookup.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnUpdate_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnUpdate_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -210,10 +208,9 @@ public class CarWeapon : CarObject
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
-		IntPtr* ptr = null;
 		// ShootUpdate is private in the native class; this wrapper still calls it directly by
 		// handle, bypassing that access level.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShootUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShootUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -223,10 +220,9 @@ public class CarWeapon : CarObject
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
-		IntPtr* ptr = null;
 		// AnimShoot is dispatched virtually, so calling it on a subclass proxy runs that
 		// subclass's native override.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AnimShoot_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AnimShoot_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -268,8 +264,7 @@ public class CarWeapon : CarObject
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CarWeapon>.NativeClassPtr))
 	{
 		IntPtr intPtr;
-		IntPtr* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 }

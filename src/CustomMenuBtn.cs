@@ -45,11 +45,10 @@ namespace Il2Cpp
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            void** param = null;
             // Resolves the override through the object's own vtable before invoking, so a game
             // subclass that overrides OnMouseUpAsButton runs its version; calling the stored
             // method pointer directly would skip it.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnMouseUpAsButton_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnMouseUpAsButton_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -61,8 +60,7 @@ namespace Il2Cpp
             // runtime; the same check is repeated in the invoke argument.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            void** param = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveData_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveData_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             // A managed exception raised inside the native routine comes back through exc and is
             // rethrown here as an Il2CppException, so failures are never silently dropped.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -74,8 +72,7 @@ namespace Il2Cpp
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc;
-            void** param = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -85,8 +82,7 @@ namespace Il2Cpp
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CustomMenuBtn>.NativeClassPtr))
         {
             IntPtr exc;
-            void** param = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

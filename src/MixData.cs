@@ -99,8 +99,7 @@ public class MixData : Il2CppSystem.Object
 			// The invoke result is unused because the constructor returns nothing. Only the
 			// exception slot matters.
 			IntPtr obj;
-			IntPtr* ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 			Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 
@@ -367,11 +366,10 @@ public class MixData : Il2CppSystem.Object
 	{
 		IntPtr obj;
 		// A null argument array because the native constructor takes no parameters.
-		IntPtr* ptr = null;
 		// The native object was allocated by the chained constructor but its constructor body has
 		// not run. This call runs it, so the native field initializers take effect before the
 		// wrapper is used.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -384,10 +382,9 @@ public class MixData : Il2CppSystem.Object
 	public unsafe static void InitDisMixData()
 	{
 		IntPtr obj;
-		IntPtr* ptr = null;
 		// Static native method with no arguments, so both the instance pointer and the argument
 		// array are zero or null.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitDisMixData_Public_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitDisMixData_Public_Static_Void_0, IntPtr.Zero, null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -400,8 +397,7 @@ public class MixData : Il2CppSystem.Object
 	public unsafe static void InitMixData()
 	{
 		IntPtr obj;
-		IntPtr* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitMixData_Public_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitMixData_Public_Static_Void_0, IntPtr.Zero, null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -413,8 +409,7 @@ public class MixData : Il2CppSystem.Object
 	public unsafe static void FirstMix()
 	{
 		IntPtr obj;
-		IntPtr* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FirstMix_Public_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FirstMix_Public_Static_Void_0, IntPtr.Zero, null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -423,8 +418,7 @@ public class MixData : Il2CppSystem.Object
 	public unsafe static void PuffMix()
 	{
 		IntPtr obj;
-		IntPtr* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PuffMix_Public_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PuffMix_Public_Static_Void_0, IntPtr.Zero, null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -437,8 +431,7 @@ public class MixData : Il2CppSystem.Object
 	public unsafe static void FogPlant()
 	{
 		IntPtr obj;
-		IntPtr* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FogPlant_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FogPlant_Private_Static_Void_0, IntPtr.Zero, null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -447,8 +440,7 @@ public class MixData : Il2CppSystem.Object
 	public unsafe static void RoofPlant()
 	{
 		IntPtr obj;
-		IntPtr* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RoofPlant_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RoofPlant_Private_Static_Void_0, IntPtr.Zero, null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -457,8 +449,7 @@ public class MixData : Il2CppSystem.Object
 	public unsafe static void InitTravel()
 	{
 		IntPtr obj;
-		IntPtr* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitTravel_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitTravel_Private_Static_Void_0, IntPtr.Zero, null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -467,8 +458,7 @@ public class MixData : Il2CppSystem.Object
 	public unsafe static void SubInit()
 	{
 		IntPtr obj;
-		IntPtr* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SubInit_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SubInit_Private_Static_Void_0, IntPtr.Zero, null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -481,8 +471,7 @@ public class MixData : Il2CppSystem.Object
 	public unsafe static void SpecialPlant()
 	{
 		IntPtr obj;
-		IntPtr* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SpecialPlant_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SpecialPlant_Private_Static_Void_0, IntPtr.Zero, null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -508,8 +497,7 @@ public class MixData : Il2CppSystem.Object
 	public unsafe static void SetPlantsInLv27()
 	{
 		IntPtr obj;
-		IntPtr* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv27_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv27_Private_Static_Void_0, IntPtr.Zero, null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -518,8 +506,7 @@ public class MixData : Il2CppSystem.Object
 	public unsafe static void SetPlantsInLv26()
 	{
 		IntPtr obj;
-		IntPtr* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv26_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv26_Private_Static_Void_0, IntPtr.Zero, null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -528,8 +515,7 @@ public class MixData : Il2CppSystem.Object
 	public unsafe static void SetPlantsInLv25()
 	{
 		IntPtr obj;
-		IntPtr* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv25_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv25_Private_Static_Void_0, IntPtr.Zero, null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -538,8 +524,7 @@ public class MixData : Il2CppSystem.Object
 	public unsafe static void SetPlantsInLv24()
 	{
 		IntPtr obj;
-		IntPtr* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv24_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv24_Private_Static_Void_0, IntPtr.Zero, null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -548,8 +533,7 @@ public class MixData : Il2CppSystem.Object
 	public unsafe static void SetPlantsInLv23()
 	{
 		IntPtr obj;
-		IntPtr* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv23_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv23_Private_Static_Void_0, IntPtr.Zero, null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -558,8 +542,7 @@ public class MixData : Il2CppSystem.Object
 	public unsafe static void SetPlantsInLv22()
 	{
 		IntPtr obj;
-		IntPtr* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv22_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv22_Private_Static_Void_0, IntPtr.Zero, null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -568,8 +551,7 @@ public class MixData : Il2CppSystem.Object
 	public unsafe static void SetPlantsInLv21()
 	{
 		IntPtr obj;
-		IntPtr* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv21_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv21_Private_Static_Void_0, IntPtr.Zero, null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -578,8 +560,7 @@ public class MixData : Il2CppSystem.Object
 	public unsafe static void SetPlantsInLv20()
 	{
 		IntPtr obj;
-		IntPtr* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv20_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv20_Private_Static_Void_0, IntPtr.Zero, null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -588,8 +569,7 @@ public class MixData : Il2CppSystem.Object
 	public unsafe static void SetPlantsInLv19()
 	{
 		IntPtr obj;
-		IntPtr* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv19_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv19_Private_Static_Void_0, IntPtr.Zero, null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -602,8 +582,7 @@ public class MixData : Il2CppSystem.Object
 	public unsafe static void SetPlantsInLv2()
 	{
 		IntPtr obj;
-		IntPtr* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv2_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv2_Private_Static_Void_0, IntPtr.Zero, null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -612,8 +591,7 @@ public class MixData : Il2CppSystem.Object
 	public unsafe static void SetPlantsInLv3()
 	{
 		IntPtr obj;
-		IntPtr* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv3_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv3_Private_Static_Void_0, IntPtr.Zero, null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -622,8 +600,7 @@ public class MixData : Il2CppSystem.Object
 	public unsafe static void SetPlantsInLv4()
 	{
 		IntPtr obj;
-		IntPtr* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv4_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv4_Private_Static_Void_0, IntPtr.Zero, null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -632,8 +609,7 @@ public class MixData : Il2CppSystem.Object
 	public unsafe static void SetPlantsInLv5()
 	{
 		IntPtr obj;
-		IntPtr* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv5_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv5_Private_Static_Void_0, IntPtr.Zero, null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -642,8 +618,7 @@ public class MixData : Il2CppSystem.Object
 	public unsafe static void SetPlantsInLv6()
 	{
 		IntPtr obj;
-		IntPtr* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv6_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv6_Private_Static_Void_0, IntPtr.Zero, null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -652,8 +627,7 @@ public class MixData : Il2CppSystem.Object
 	public unsafe static void SetPlantsInLv7()
 	{
 		IntPtr obj;
-		IntPtr* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv7_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv7_Private_Static_Void_0, IntPtr.Zero, null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -662,8 +636,7 @@ public class MixData : Il2CppSystem.Object
 	public unsafe static void SetPlantsInLv8()
 	{
 		IntPtr obj;
-		IntPtr* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv8_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv8_Private_Static_Void_0, IntPtr.Zero, null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -672,8 +645,7 @@ public class MixData : Il2CppSystem.Object
 	public unsafe static void SetPlantsInLv9()
 	{
 		IntPtr obj;
-		IntPtr* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv9_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv9_Private_Static_Void_0, IntPtr.Zero, null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -682,8 +654,7 @@ public class MixData : Il2CppSystem.Object
 	public unsafe static void SetPlantsInLv10()
 	{
 		IntPtr obj;
-		IntPtr* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv10_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv10_Private_Static_Void_0, IntPtr.Zero, null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -692,8 +663,7 @@ public class MixData : Il2CppSystem.Object
 	public unsafe static void SetPlantsInLv11()
 	{
 		IntPtr obj;
-		IntPtr* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv11_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv11_Private_Static_Void_0, IntPtr.Zero, null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -702,8 +672,7 @@ public class MixData : Il2CppSystem.Object
 	public unsafe static void SetPlantsInLv12()
 	{
 		IntPtr obj;
-		IntPtr* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv12_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv12_Private_Static_Void_0, IntPtr.Zero, null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -712,8 +681,7 @@ public class MixData : Il2CppSystem.Object
 	public unsafe static void SetPlantsInLv13()
 	{
 		IntPtr obj;
-		IntPtr* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv13_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv13_Private_Static_Void_0, IntPtr.Zero, null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -722,8 +690,7 @@ public class MixData : Il2CppSystem.Object
 	public unsafe static void SetPlantsInLv14()
 	{
 		IntPtr obj;
-		IntPtr* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv14_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv14_Private_Static_Void_0, IntPtr.Zero, null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -732,8 +699,7 @@ public class MixData : Il2CppSystem.Object
 	public unsafe static void SetPlantsInLv15()
 	{
 		IntPtr obj;
-		IntPtr* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv15_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv15_Private_Static_Void_0, IntPtr.Zero, null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -742,8 +708,7 @@ public class MixData : Il2CppSystem.Object
 	public unsafe static void SetPlantsInLv16()
 	{
 		IntPtr obj;
-		IntPtr* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv16_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv16_Private_Static_Void_0, IntPtr.Zero, null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -752,8 +717,7 @@ public class MixData : Il2CppSystem.Object
 	public unsafe static void SetPlantsInLv17()
 	{
 		IntPtr obj;
-		IntPtr* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv17_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv17_Private_Static_Void_0, IntPtr.Zero, null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 
@@ -762,8 +726,7 @@ public class MixData : Il2CppSystem.Object
 	public unsafe static void SetPlantsInLv18()
 	{
 		IntPtr obj;
-		IntPtr* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv18_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlantsInLv18_Private_Static_Void_0, IntPtr.Zero, null, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 

@@ -33,9 +33,8 @@ namespace Il2Cpp
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception;
             // Start takes no parameters, so no argument array is passed.
-            IntPtr* __args = null;
             Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0,
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
             // An exception thrown in the game's Start is rethrown here as a managed exception.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -47,10 +46,9 @@ namespace Il2Cpp
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception;
-            IntPtr* __args = null;
             // The returned pointer is unused because Update returns nothing.
             Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0,
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -100,9 +98,8 @@ namespace Il2Cpp
         public unsafe MusicVolume() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<MusicVolume>.NativeClassPtr))
         {
             IntPtr __exception;
-            IntPtr* __args = null;
             Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 

@@ -32,9 +32,8 @@ namespace Il2Cpp
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception;
             // Start has an empty parameter list, so the argument array is null.
-            IntPtr* __args = null;
             Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0,
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
             // An exception thrown in the game's Start surfaces here as a managed exception.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -46,10 +45,9 @@ namespace Il2Cpp
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr __exception;
-            IntPtr* __args = null;
             // The returned pointer is ignored because Update has no return value.
             Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0,
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -99,9 +97,8 @@ namespace Il2Cpp
         public unsafe SoundVolume() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<SoundVolume>.NativeClassPtr))
         {
             IntPtr __exception;
-            IntPtr* __args = null;
             Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
-                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
