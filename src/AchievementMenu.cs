@@ -51,19 +51,18 @@ public class AchievementMenu : MonoBehaviour
 	{
 		get
 		{
-			IntPtr num;
-			// The static field's pointer-sized value is copied into num. It is zero when no
+			IntPtr pointer;
+			// The static field's pointer-sized value is copied into the local. It is zero when no
 			// instance has been stored.
-			IL2CPP.il2cpp_field_static_get_value(AchievementMenu.NativeFieldInfoPtr_Instance, &num);
-			IntPtr intPtr = num;
+			IL2CPP.il2cpp_field_static_get_value(AchievementMenu.NativeFieldInfoPtr_Instance, &pointer);
 			AchievementMenu result;
-			if (intPtr == 0)
+			if (pointer == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<AchievementMenu>(intPtr);
+				result = Il2CppObjectPool.Get<AchievementMenu>(pointer);
 			}
 			return result;
 		}
@@ -79,8 +78,8 @@ public class AchievementMenu : MonoBehaviour
 		{
 			// The field address is the native object's address plus the offset that the field info
 			// reports for this field.
-			IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AchievementMenu.NativeFieldInfoPtr_achievements));
-			IntPtr intPtr = *(IntPtr*)((void*)num);
+			IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AchievementMenu.NativeFieldInfoPtr_achievements));
+			IntPtr intPtr = *(IntPtr*)address;
 			Transform result;
 			// A zero native pointer becomes null instead of a wrapper around address zero.
 			if (intPtr == 0)
@@ -95,11 +94,11 @@ public class AchievementMenu : MonoBehaviour
 		}
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Reference fields are stored through the GC write barrier rather than a raw pointer
 			// write, so the native collector sees the new reference. Passing null stores a zero
 			// pointer and clears the field.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(AchievementMenu.NativeFieldInfoPtr_achievements)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(AchievementMenu.NativeFieldInfoPtr_achievements)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -107,8 +106,8 @@ public class AchievementMenu : MonoBehaviour
 	{
 		get
 		{
-			IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AchievementMenu.NativeFieldInfoPtr_head));
-			IntPtr intPtr = *(IntPtr*)((void*)num);
+			IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AchievementMenu.NativeFieldInfoPtr_head));
+			IntPtr intPtr = *(IntPtr*)address;
 			Transform result;
 			if (intPtr == 0)
 			{
@@ -122,8 +121,8 @@ public class AchievementMenu : MonoBehaviour
 		}
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(AchievementMenu.NativeFieldInfoPtr_head)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(AchievementMenu.NativeFieldInfoPtr_head)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -131,8 +130,8 @@ public class AchievementMenu : MonoBehaviour
 	{
 		get
 		{
-			IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AchievementMenu.NativeFieldInfoPtr_mask));
-			IntPtr intPtr = *(IntPtr*)((void*)num);
+			IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AchievementMenu.NativeFieldInfoPtr_mask));
+			IntPtr intPtr = *(IntPtr*)address;
 			Mask result;
 			if (intPtr == 0)
 			{
@@ -146,8 +145,8 @@ public class AchievementMenu : MonoBehaviour
 		}
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(AchievementMenu.NativeFieldInfoPtr_mask)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(AchievementMenu.NativeFieldInfoPtr_mask)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -155,8 +154,8 @@ public class AchievementMenu : MonoBehaviour
 	{
 		get
 		{
-			IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AchievementMenu.NativeFieldInfoPtr_headClip));
-			IntPtr intPtr = *(IntPtr*)((void*)num);
+			IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AchievementMenu.NativeFieldInfoPtr_headClip));
+			IntPtr intPtr = *(IntPtr*)address;
 			AchievementClip result;
 			if (intPtr == 0)
 			{
@@ -170,8 +169,8 @@ public class AchievementMenu : MonoBehaviour
 		}
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(AchievementMenu.NativeFieldInfoPtr_headClip)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(AchievementMenu.NativeFieldInfoPtr_headClip)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -179,8 +178,8 @@ public class AchievementMenu : MonoBehaviour
 	{
 		get
 		{
-			IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AchievementMenu.NativeFieldInfoPtr_moveSpeed));
-			return *(float*)((void*)num);
+			IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AchievementMenu.NativeFieldInfoPtr_moveSpeed));
+			return *(float*)address;
 		}
 		// A plain write is enough here because a float holds no object reference for the collector
 		// to track. The same holds for lastMousePosition and isFollowing.
@@ -194,10 +193,10 @@ public class AchievementMenu : MonoBehaviour
 	{
 		get
 		{
-			IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AchievementMenu.NativeFieldInfoPtr_lastMousePosition));
+			IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AchievementMenu.NativeFieldInfoPtr_lastMousePosition));
 			// The Vector3 is read straight from the native field's memory, so its layout must
 			// match the native struct.
-			return *(Vector3*)((void*)num);
+			return *(Vector3*)((void*)address);
 		}
 		set
 		{
@@ -209,8 +208,8 @@ public class AchievementMenu : MonoBehaviour
 	{
 		get
 		{
-			IntPtr num = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AchievementMenu.NativeFieldInfoPtr_isFollowing));
-			return *(bool*)((void*)num);
+			IntPtr address = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(AchievementMenu.NativeFieldInfoPtr_isFollowing));
+			return *(bool*)address;
 		}
 		set
 		{

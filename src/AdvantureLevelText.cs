@@ -62,12 +62,12 @@ namespace Il2Cpp
 			}
 			set
 			{
-				nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				unsafe
 				{
 					// Reference stores go through the GC write barrier so the collector sees the
 					// new reference.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_textMesh)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_gc_wbarrier_set_field(self, (IntPtr)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_textMesh)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 		}

@@ -22,10 +22,10 @@ public unsafe class AlmanacPageBtn : NormalBtn
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     public override void OnMouseUpAsButton()
     {
-        nint arg0 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint self = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Resolving through the object's own virtual table makes a native override in a subclass
         // run instead of this class's method.
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(arg0, NativeMethodInfoPtr_OnMouseUpAsButton_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_OnMouseUpAsButton_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
         // A native exception comes back in exc and is rethrown here as a managed exception.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }

@@ -55,9 +55,8 @@ public unsafe class BigChomper : Chomper
     public bool CheckBoss(Zombie zombie)
     {
         IntPtr ret;
-        var var0 = IL2CPP.Il2CppObjectBaseToPtr(zombie);
         // The argument array holds one pointer to the zombie object and lives only for this call.
-        void** args = stackalloc void*[1] { (void*)var0 };
+        void** args = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(zombie) };
         var __this = this.Pointer;
         // CheckBoss is private and non-virtual, so its method pointer is invoked directly with no
         // slot lookup.
@@ -73,8 +72,7 @@ public unsafe class BigChomper : Chomper
     public override void Chomp(Zombie zombie)
     {
         IntPtr ret;
-        var var0 = IL2CPP.Il2CppObjectBaseToPtr(zombie);
-        void** args = stackalloc void*[1] { (void*)var0 };
+        void** args = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(zombie) };
         var __this = this.Pointer;
         IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Chomp_Protected_Virtual_Void_Zombie_0), __this, args, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);

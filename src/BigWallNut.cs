@@ -155,8 +155,7 @@ public unsafe class BigWallNut : Plant
     public void OnTriggerEnter2D(Collider2D collision)
     {
         IntPtr ret;
-        var var0 = IL2CPP.Il2CppObjectBaseToPtr(collision);
-        void** args = stackalloc void*[1] { (void*)var0 };
+        void** args = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(collision) };
         var __this = this.Pointer;
         // The trigger handler is private, so it is invoked directly without a virtual lookup,
         // using the collider passed in.
@@ -169,8 +168,7 @@ public unsafe class BigWallNut : Plant
     public void OnTriggerStay2D(Collider2D collision)
     {
         IntPtr ret;
-        var var0 = IL2CPP.Il2CppObjectBaseToPtr(collision);
-        void** args = stackalloc void*[1] { (void*)var0 };
+        void** args = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(collision) };
         var __this = this.Pointer;
         // Same direct invoke for the stay handler, which Unity calls on each physics step while
         // the colliders overlap.

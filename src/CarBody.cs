@@ -128,10 +128,10 @@ public class CarBody : CarObject
 		get
 		{
 			nint* intPtr = (nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_weaponPosition));
-			nint it2 = *intPtr;
+			nint pointer = *intPtr;
 			// A zero pointer means the native field is null; any other value is wrapped through
 			// the object pool.
-			return (it2 != default(nint)) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Transform>>(it2) : null;
+			return (pointer != default(nint)) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Transform>>(pointer) : null;
 		}
 		set
 		{
@@ -147,8 +147,8 @@ public class CarBody : CarObject
 		get
 		{
 			nint* intPtr = (nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wheelPosition));
-			nint it2 = *intPtr;
-			return (it2 != default(nint)) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Transform>>(it2) : null;
+			nint pointer = *intPtr;
+			return (pointer != default(nint)) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Transform>>(pointer) : null;
 		}
 		set
 		{

@@ -129,9 +129,9 @@ public class CarBullet : MonoBehaviour
 		get
 		{
 			nint* intPtr = (nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_manager));
-			nint it2 = *intPtr;
+			nint pointer = *intPtr;
 			// A zero field value is returned as null instead of a wrapper.
-			return (it2 != default(nint)) ? Il2CppObjectPool.Get<CarManager>(it2) : null;
+			return (pointer != default(nint)) ? Il2CppObjectPool.Get<CarManager>(pointer) : null;
 		}
 		set
 		{
@@ -147,8 +147,8 @@ public class CarBullet : MonoBehaviour
 		get
 		{
 			nint* intPtr = (nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_car));
-			nint it2 = *intPtr;
-			return (it2 != default(nint)) ? Il2CppObjectPool.Get<Car>(it2) : null;
+			nint pointer = *intPtr;
+			return (pointer != default(nint)) ? Il2CppObjectPool.Get<Car>(pointer) : null;
 		}
 		set
 		{
@@ -218,8 +218,8 @@ public class CarBullet : MonoBehaviour
 		get
 		{
 			nint* intPtr = (nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_particle));
-			nint it2 = *intPtr;
-			return (it2 != default(nint)) ? Il2CppObjectPool.Get<GameObject>(it2) : null;
+			nint pointer = *intPtr;
+			return (pointer != default(nint)) ? Il2CppObjectPool.Get<GameObject>(pointer) : null;
 		}
 		set
 		{

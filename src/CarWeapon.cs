@@ -50,15 +50,15 @@ public class CarWeapon : CarObject
 		{
 			// The NotNull conversion throws if this proxy has no native object behind it, so a
 			// destroyed or unbound instance fails here rather than reading address zero.
-			IntPtr num = System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theWeaponType));
-			return *(CarWeaponType*)(void*)num;
+			IntPtr address = System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theWeaponType));
+			return *(CarWeaponType*)address;
 		}
 		set
 		{
 			// Value-type fields are written by plain pointer store; no write barrier is needed
 			// because no object reference is stored.
-			IntPtr num = System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theWeaponType));
-			*(CarWeaponType*)(void*)num = value;
+			IntPtr address = System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theWeaponType));
+			*(CarWeaponType*)address = value;
 		}
 	}
 
@@ -66,13 +66,13 @@ public class CarWeapon : CarObject
 	{
 		get
 		{
-			IntPtr num = System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bulletType));
-			return *(BulletType*)(void*)num;
+			IntPtr address = System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bulletType));
+			return *(BulletType*)address;
 		}
 		set
 		{
-			IntPtr num = System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bulletType));
-			*(BulletType*)(void*)num = value;
+			IntPtr address = System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bulletType));
+			*(BulletType*)address = value;
 		}
 	}
 
@@ -136,13 +136,13 @@ public class CarWeapon : CarObject
 	{
 		get
 		{
-			IntPtr num = System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attackCountDown));
-			return *(float*)(void*)num;
+			IntPtr address = System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attackCountDown));
+			return *(float*)address;
 		}
 		set
 		{
-			IntPtr num = System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attackCountDown));
-			*(float*)(void*)num = value;
+			IntPtr address = System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attackCountDown));
+			*(float*)address = value;
 		}
 	}
 
@@ -150,13 +150,13 @@ public class CarWeapon : CarObject
 	{
 		get
 		{
-			IntPtr num = System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attackInterval));
-			return *(float*)(void*)num;
+			IntPtr address = System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attackInterval));
+			return *(float*)address;
 		}
 		set
 		{
-			IntPtr num = System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attackInterval));
-			*(float*)(void*)num = value;
+			IntPtr address = System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_attackInterval));
+			*(float*)address = value;
 		}
 	}
 

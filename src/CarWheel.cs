@@ -32,13 +32,13 @@ public class CarWheel : CarObject
 		{
 			// Offset lookup happens on every access; the NotNull conversion throws if the proxy is
 			// no longer bound to a native object.
-			IntPtr num = System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theWheelType));
-			return *(CarWheelType*)(void*)num;
+			IntPtr address = System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theWheelType));
+			return *(CarWheelType*)address;
 		}
 		set
 		{
-			IntPtr num = System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theWheelType));
-			*(CarWheelType*)(void*)num = value;
+			IntPtr address = System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theWheelType));
+			*(CarWheelType*)address = value;
 		}
 	}
 
@@ -49,13 +49,13 @@ public class CarWheel : CarObject
 	{
 		get
 		{
-			IntPtr num = System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theSpeed));
-			return *(int*)(void*)num;
+			IntPtr address = System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theSpeed));
+			return *(int*)address;
 		}
 		set
 		{
-			IntPtr num = System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theSpeed));
-			*(int*)(void*)num = value;
+			IntPtr address = System.IntPtr.Add(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theSpeed));
+			*(int*)address = value;
 		}
 	}
 

@@ -76,13 +76,12 @@ public class InGameUIMgr : MonoBehaviour
 				IntPtr intPtr;
 				// A native exception comes back through the out pointer rather than being thrown,
 				// so the next line must run before the result is used.
-				IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+				IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				nint num2 = num;
 				Il2CppSystem.Object result;
 				// A zero pointer means the native side yielded null; it maps to a managed null
 				// instead of an empty wrapper.
-				if (num == nint.Zero)
+				if (returned == nint.Zero)
 				{
 					result = null;
 				}
@@ -90,7 +89,7 @@ public class InGameUIMgr : MonoBehaviour
 				{
 					// The pool returns a wrapper for this native address, so callers should
 					// compare with the native identity rather than assume a fresh object.
-					Il2CppSystem.Object obj = Il2CppObjectPool.Get<Il2CppSystem.Object>(num2);
+					Il2CppSystem.Object obj = Il2CppObjectPool.Get<Il2CppSystem.Object>(returned);
 					result = obj;
 				}
 				return result;
@@ -105,17 +104,16 @@ public class InGameUIMgr : MonoBehaviour
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr;
-				IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+				IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				nint num2 = num;
 				Il2CppSystem.Object result;
-				if (num == nint.Zero)
+				if (returned == nint.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					Il2CppSystem.Object obj = Il2CppObjectPool.Get<Il2CppSystem.Object>(num2);
+					Il2CppSystem.Object obj = Il2CppObjectPool.Get<Il2CppSystem.Object>(returned);
 					result = obj;
 				}
 				return result;
@@ -132,8 +130,8 @@ public class InGameUIMgr : MonoBehaviour
 			{
 				// The offset comes from the runtime at each access, so the field layout is not
 				// fixed in this code.
-				IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-				return *(int*)(void*)num;
+				IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+				return *(int*)address;
 			}
 			set
 			{
@@ -150,16 +148,16 @@ public class InGameUIMgr : MonoBehaviour
 		{
 			get
 			{
-				IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
-				nint num2 = *(nint*)(void*)num;
+				IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
+				nint pointer = *(nint*)address;
 				Il2CppSystem.Object result;
-				if (num2 == nint.Zero)
+				if (pointer == nint.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					Il2CppSystem.Object obj = Il2CppObjectPool.Get<Il2CppSystem.Object>(num2);
+					Il2CppSystem.Object obj = Il2CppObjectPool.Get<Il2CppSystem.Object>(pointer);
 					result = obj;
 				}
 				return result;
@@ -169,9 +167,9 @@ public class InGameUIMgr : MonoBehaviour
 			// still referenced.
 			set
 			{
-				IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// A null value is stored as a zero pointer, which clears the field.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -182,24 +180,24 @@ public class InGameUIMgr : MonoBehaviour
 		{
 			get
 			{
-				IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_card);
-				nint num2 = *(nint*)(void*)num;
+				IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_card);
+				nint pointer = *(nint*)address;
 				GameObject result;
-				if (num2 == nint.Zero)
+				if (pointer == nint.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					GameObject gameObject = Il2CppObjectPool.Get<GameObject>(num2);
+					GameObject gameObject = Il2CppObjectPool.Get<GameObject>(pointer);
 					result = gameObject;
 				}
 				return result;
 			}
 			set
 			{
-				IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_card), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_card), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -210,9 +208,9 @@ public class InGameUIMgr : MonoBehaviour
 		{
 			get
 			{
-				IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_quick);
+				IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_quick);
 				// The native bool is one byte; any nonzero value reads as true.
-				return *(byte*)num != 0;
+				return *(byte*)address != 0;
 			}
 			set
 			{
@@ -231,8 +229,8 @@ public class InGameUIMgr : MonoBehaviour
 		{
 			get
 			{
-				IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__startPosition_5__2);
-				return *(Vector3*)(void*)num;
+				IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__startPosition_5__2);
+				return *(Vector3*)(void*)address;
 			}
 			set
 			{
@@ -245,8 +243,8 @@ public class InGameUIMgr : MonoBehaviour
 		{
 			get
 			{
-				IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__target_5__3);
-				return *(Vector3*)(void*)num;
+				IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__target_5__3);
+				return *(Vector3*)(void*)address;
 			}
 			set
 			{
@@ -263,8 +261,8 @@ public class InGameUIMgr : MonoBehaviour
 		{
 			get
 			{
-				IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__elapsedTime_5__4);
-				return *(float*)(void*)num;
+				IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__elapsedTime_5__4);
+				return *(float*)address;
 			}
 			set
 			{
@@ -277,8 +275,8 @@ public class InGameUIMgr : MonoBehaviour
 		{
 			get
 			{
-				IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__duration_5__5);
-				return *(float*)(void*)num;
+				IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__duration_5__5);
+				return *(float*)address;
 			}
 			set
 			{
@@ -496,19 +494,18 @@ public class InGameUIMgr : MonoBehaviour
 	{
 		get
 		{
-			nint num = default(nint);
+			nint pointer = default(nint);
 			// The runtime copies the pointer value into the local; zero means no instance is set
 			// and the property returns null.
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, &num);
-			nint num2 = num;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, &pointer);
 			InGameUIMgr result;
-			if (num == nint.Zero)
+			if (pointer == nint.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				InGameUIMgr inGameUIMgr = Il2CppObjectPool.Get<InGameUIMgr>(num2);
+				InGameUIMgr inGameUIMgr = Il2CppObjectPool.Get<InGameUIMgr>(pointer);
 				result = inGameUIMgr;
 			}
 			return result;
@@ -528,25 +525,25 @@ public class InGameUIMgr : MonoBehaviour
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cardOnBank);
-			nint num2 = *(nint*)(void*)num;
+			IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cardOnBank);
+			nint pointer = *(nint*)address;
 			Il2CppReferenceArray<GameObject> result;
-			if (num2 == nint.Zero)
+			if (pointer == nint.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				Il2CppReferenceArray<GameObject> il2CppReferenceArray = Il2CppObjectPool.Get<Il2CppReferenceArray<GameObject>>(num2);
+				Il2CppReferenceArray<GameObject> il2CppReferenceArray = Il2CppObjectPool.Get<Il2CppReferenceArray<GameObject>>(pointer);
 				result = il2CppReferenceArray;
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Replacing the array uses the write barrier like every other reference field here.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cardOnBank), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cardOnBank), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -554,24 +551,24 @@ public class InGameUIMgr : MonoBehaviour
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_seed);
-			nint num2 = *(nint*)(void*)num;
+			IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_seed);
+			nint pointer = *(nint*)address;
 			Il2CppReferenceArray<GameObject> result;
-			if (num2 == nint.Zero)
+			if (pointer == nint.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				Il2CppReferenceArray<GameObject> il2CppReferenceArray = Il2CppObjectPool.Get<Il2CppReferenceArray<GameObject>>(num2);
+				Il2CppReferenceArray<GameObject> il2CppReferenceArray = Il2CppObjectPool.Get<Il2CppReferenceArray<GameObject>>(pointer);
 				result = il2CppReferenceArray;
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_seed), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_seed), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -582,24 +579,24 @@ public class InGameUIMgr : MonoBehaviour
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sun);
-			nint num2 = *(nint*)(void*)num;
+			IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sun);
+			nint pointer = *(nint*)address;
 			TextMeshProUGUI result;
-			if (num2 == nint.Zero)
+			if (pointer == nint.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				TextMeshProUGUI textMeshProUGUI = Il2CppObjectPool.Get<TextMeshProUGUI>(num2);
+				TextMeshProUGUI textMeshProUGUI = Il2CppObjectPool.Get<TextMeshProUGUI>(pointer);
 				result = textMeshProUGUI;
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sun), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sun), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -607,24 +604,24 @@ public class InGameUIMgr : MonoBehaviour
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ShovelBank);
-			nint num2 = *(nint*)(void*)num;
+			IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ShovelBank);
+			nint pointer = *(nint*)address;
 			GameObject result;
-			if (num2 == nint.Zero)
+			if (pointer == nint.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				GameObject gameObject = Il2CppObjectPool.Get<GameObject>(num2);
+				GameObject gameObject = Il2CppObjectPool.Get<GameObject>(pointer);
 				result = gameObject;
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ShovelBank), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ShovelBank), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -632,24 +629,24 @@ public class InGameUIMgr : MonoBehaviour
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Bottom);
-			nint num2 = *(nint*)(void*)num;
+			IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Bottom);
+			nint pointer = *(nint*)address;
 			GameObject result;
-			if (num2 == nint.Zero)
+			if (pointer == nint.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				GameObject gameObject = Il2CppObjectPool.Get<GameObject>(num2);
+				GameObject gameObject = Il2CppObjectPool.Get<GameObject>(pointer);
 				result = gameObject;
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Bottom), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Bottom), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -657,24 +654,24 @@ public class InGameUIMgr : MonoBehaviour
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SeedBank);
-			nint num2 = *(nint*)(void*)num;
+			IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SeedBank);
+			nint pointer = *(nint*)address;
 			GameObject result;
-			if (num2 == nint.Zero)
+			if (pointer == nint.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				GameObject gameObject = Il2CppObjectPool.Get<GameObject>(num2);
+				GameObject gameObject = Il2CppObjectPool.Get<GameObject>(pointer);
 				result = gameObject;
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SeedBank), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SeedBank), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -682,24 +679,24 @@ public class InGameUIMgr : MonoBehaviour
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LevProgress);
-			nint num2 = *(nint*)(void*)num;
+			IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LevProgress);
+			nint pointer = *(nint*)address;
 			GameObject result;
-			if (num2 == nint.Zero)
+			if (pointer == nint.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				GameObject gameObject = Il2CppObjectPool.Get<GameObject>(num2);
+				GameObject gameObject = Il2CppObjectPool.Get<GameObject>(pointer);
 				result = gameObject;
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LevProgress), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LevProgress), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -707,24 +704,24 @@ public class InGameUIMgr : MonoBehaviour
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LevelName1);
-			nint num2 = *(nint*)(void*)num;
+			IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LevelName1);
+			nint pointer = *(nint*)address;
 			GameObject result;
-			if (num2 == nint.Zero)
+			if (pointer == nint.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				GameObject gameObject = Il2CppObjectPool.Get<GameObject>(num2);
+				GameObject gameObject = Il2CppObjectPool.Get<GameObject>(pointer);
 				result = gameObject;
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LevelName1), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LevelName1), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -732,24 +729,24 @@ public class InGameUIMgr : MonoBehaviour
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LevelName2);
-			nint num2 = *(nint*)(void*)num;
+			IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LevelName2);
+			nint pointer = *(nint*)address;
 			GameObject result;
-			if (num2 == nint.Zero)
+			if (pointer == nint.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				GameObject gameObject = Il2CppObjectPool.Get<GameObject>(num2);
+				GameObject gameObject = Il2CppObjectPool.Get<GameObject>(pointer);
 				result = gameObject;
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LevelName2), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LevelName2), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -757,24 +754,24 @@ public class InGameUIMgr : MonoBehaviour
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LevelName3);
-			nint num2 = *(nint*)(void*)num;
+			IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LevelName3);
+			nint pointer = *(nint*)address;
 			GameObject result;
-			if (num2 == nint.Zero)
+			if (pointer == nint.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				GameObject gameObject = Il2CppObjectPool.Get<GameObject>(num2);
+				GameObject gameObject = Il2CppObjectPool.Get<GameObject>(pointer);
 				result = gameObject;
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LevelName3), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LevelName3), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -782,24 +779,24 @@ public class InGameUIMgr : MonoBehaviour
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GloveBank);
-			nint num2 = *(nint*)(void*)num;
+			IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GloveBank);
+			nint pointer = *(nint*)address;
 			GameObject result;
-			if (num2 == nint.Zero)
+			if (pointer == nint.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				GameObject gameObject = Il2CppObjectPool.Get<GameObject>(num2);
+				GameObject gameObject = Il2CppObjectPool.Get<GameObject>(pointer);
 				result = gameObject;
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GloveBank), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GloveBank), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -807,24 +804,24 @@ public class InGameUIMgr : MonoBehaviour
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BackToMenu);
-			nint num2 = *(nint*)(void*)num;
+			IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BackToMenu);
+			nint pointer = *(nint*)address;
 			GameObject result;
-			if (num2 == nint.Zero)
+			if (pointer == nint.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				GameObject gameObject = Il2CppObjectPool.Get<GameObject>(num2);
+				GameObject gameObject = Il2CppObjectPool.Get<GameObject>(pointer);
 				result = gameObject;
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BackToMenu), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BackToMenu), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -832,24 +829,24 @@ public class InGameUIMgr : MonoBehaviour
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SlowTrigger);
-			nint num2 = *(nint*)(void*)num;
+			IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SlowTrigger);
+			nint pointer = *(nint*)address;
 			GameObject result;
-			if (num2 == nint.Zero)
+			if (pointer == nint.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				GameObject gameObject = Il2CppObjectPool.Get<GameObject>(num2);
+				GameObject gameObject = Il2CppObjectPool.Get<GameObject>(pointer);
 				result = gameObject;
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SlowTrigger), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SlowTrigger), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -857,24 +854,24 @@ public class InGameUIMgr : MonoBehaviour
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Difficulty);
-			nint num2 = *(nint*)(void*)num;
+			IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Difficulty);
+			nint pointer = *(nint*)address;
 			GameObject result;
-			if (num2 == nint.Zero)
+			if (pointer == nint.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				GameObject gameObject = Il2CppObjectPool.Get<GameObject>(num2);
+				GameObject gameObject = Il2CppObjectPool.Get<GameObject>(pointer);
 				result = gameObject;
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Difficulty), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Difficulty), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -882,24 +879,24 @@ public class InGameUIMgr : MonoBehaviour
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IngameMenu);
-			nint num2 = *(nint*)(void*)num;
+			IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IngameMenu);
+			nint pointer = *(nint*)address;
 			GameObject result;
-			if (num2 == nint.Zero)
+			if (pointer == nint.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				GameObject gameObject = Il2CppObjectPool.Get<GameObject>(num2);
+				GameObject gameObject = Il2CppObjectPool.Get<GameObject>(pointer);
 				result = gameObject;
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IngameMenu), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IngameMenu), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -907,24 +904,24 @@ public class InGameUIMgr : MonoBehaviour
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZombieNum);
-			nint num2 = *(nint*)(void*)num;
+			IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZombieNum);
+			nint pointer = *(nint*)address;
 			GameObject result;
-			if (num2 == nint.Zero)
+			if (pointer == nint.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				GameObject gameObject = Il2CppObjectPool.Get<GameObject>(num2);
+				GameObject gameObject = Il2CppObjectPool.Get<GameObject>(pointer);
 				result = gameObject;
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZombieNum), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZombieNum), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -932,24 +929,24 @@ public class InGameUIMgr : MonoBehaviour
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HammerBank);
-			nint num2 = *(nint*)(void*)num;
+			IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HammerBank);
+			nint pointer = *(nint*)address;
 			GameObject result;
-			if (num2 == nint.Zero)
+			if (pointer == nint.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				GameObject gameObject = Il2CppObjectPool.Get<GameObject>(num2);
+				GameObject gameObject = Il2CppObjectPool.Get<GameObject>(pointer);
 				result = gameObject;
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HammerBank), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HammerBank), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -957,24 +954,24 @@ public class InGameUIMgr : MonoBehaviour
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StartBattle);
-			nint num2 = *(nint*)(void*)num;
+			IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StartBattle);
+			nint pointer = *(nint*)address;
 			GameObject result;
-			if (num2 == nint.Zero)
+			if (pointer == nint.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				GameObject gameObject = Il2CppObjectPool.Get<GameObject>(num2);
+				GameObject gameObject = Il2CppObjectPool.Get<GameObject>(pointer);
 				result = gameObject;
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StartBattle), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StartBattle), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -982,24 +979,24 @@ public class InGameUIMgr : MonoBehaviour
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Stars);
-			nint num2 = *(nint*)(void*)num;
+			IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Stars);
+			nint pointer = *(nint*)address;
 			GameObject result;
-			if (num2 == nint.Zero)
+			if (pointer == nint.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				GameObject gameObject = Il2CppObjectPool.Get<GameObject>(num2);
+				GameObject gameObject = Il2CppObjectPool.Get<GameObject>(pointer);
 				result = gameObject;
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Stars), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Stars), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -1007,24 +1004,24 @@ public class InGameUIMgr : MonoBehaviour
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MiniMap);
-			nint num2 = *(nint*)(void*)num;
+			IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MiniMap);
+			nint pointer = *(nint*)address;
 			GameObject result;
-			if (num2 == nint.Zero)
+			if (pointer == nint.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				GameObject gameObject = Il2CppObjectPool.Get<GameObject>(num2);
+				GameObject gameObject = Il2CppObjectPool.Get<GameObject>(pointer);
 				result = gameObject;
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MiniMap), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MiniMap), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -1032,24 +1029,24 @@ public class InGameUIMgr : MonoBehaviour
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MiniMapCtrl);
-			nint num2 = *(nint*)(void*)num;
+			IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MiniMapCtrl);
+			nint pointer = *(nint*)address;
 			GameObject result;
-			if (num2 == nint.Zero)
+			if (pointer == nint.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				GameObject gameObject = Il2CppObjectPool.Get<GameObject>(num2);
+				GameObject gameObject = Il2CppObjectPool.Get<GameObject>(pointer);
 				result = gameObject;
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MiniMapCtrl), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MiniMapCtrl), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -1057,24 +1054,24 @@ public class InGameUIMgr : MonoBehaviour
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CameraCtrl);
-			nint num2 = *(nint*)(void*)num;
+			IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CameraCtrl);
+			nint pointer = *(nint*)address;
 			GameObject result;
-			if (num2 == nint.Zero)
+			if (pointer == nint.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				GameObject gameObject = Il2CppObjectPool.Get<GameObject>(num2);
+				GameObject gameObject = Il2CppObjectPool.Get<GameObject>(pointer);
 				result = gameObject;
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CameraCtrl), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CameraCtrl), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -1082,24 +1079,24 @@ public class InGameUIMgr : MonoBehaviour
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MoneyBank);
-			nint num2 = *(nint*)(void*)num;
+			IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MoneyBank);
+			nint pointer = *(nint*)address;
 			GameObject result;
-			if (num2 == nint.Zero)
+			if (pointer == nint.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				GameObject gameObject = Il2CppObjectPool.Get<GameObject>(num2);
+				GameObject gameObject = Il2CppObjectPool.Get<GameObject>(pointer);
 				result = gameObject;
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MoneyBank), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MoneyBank), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -1107,24 +1104,24 @@ public class InGameUIMgr : MonoBehaviour
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConveyorBelt);
-			nint num2 = *(nint*)(void*)num;
+			IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConveyorBelt);
+			nint pointer = *(nint*)address;
 			GameObject result;
-			if (num2 == nint.Zero)
+			if (pointer == nint.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				GameObject gameObject = Il2CppObjectPool.Get<GameObject>(num2);
+				GameObject gameObject = Il2CppObjectPool.Get<GameObject>(pointer);
 				result = gameObject;
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConveyorBelt), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConveyorBelt), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -1132,24 +1129,24 @@ public class InGameUIMgr : MonoBehaviour
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ShowCardBank);
-			nint num2 = *(nint*)(void*)num;
+			IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ShowCardBank);
+			nint pointer = *(nint*)address;
 			GameObject result;
-			if (num2 == nint.Zero)
+			if (pointer == nint.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				GameObject gameObject = Il2CppObjectPool.Get<GameObject>(num2);
+				GameObject gameObject = Il2CppObjectPool.Get<GameObject>(pointer);
 				result = gameObject;
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ShowCardBank), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ShowCardBank), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -1157,24 +1154,24 @@ public class InGameUIMgr : MonoBehaviour
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ShowPlantHealth);
-			nint num2 = *(nint*)(void*)num;
+			IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ShowPlantHealth);
+			nint pointer = *(nint*)address;
 			GameObject result;
-			if (num2 == nint.Zero)
+			if (pointer == nint.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				GameObject gameObject = Il2CppObjectPool.Get<GameObject>(num2);
+				GameObject gameObject = Il2CppObjectPool.Get<GameObject>(pointer);
 				result = gameObject;
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ShowPlantHealth), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ShowPlantHealth), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -1182,24 +1179,24 @@ public class InGameUIMgr : MonoBehaviour
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ShowZombieHealth);
-			nint num2 = *(nint*)(void*)num;
+			IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ShowZombieHealth);
+			nint pointer = *(nint*)address;
 			GameObject result;
-			if (num2 == nint.Zero)
+			if (pointer == nint.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				GameObject gameObject = Il2CppObjectPool.Get<GameObject>(num2);
+				GameObject gameObject = Il2CppObjectPool.Get<GameObject>(pointer);
 				result = gameObject;
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ShowZombieHealth), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ShowZombieHealth), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -1207,24 +1204,24 @@ public class InGameUIMgr : MonoBehaviour
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_grid);
-			nint num2 = *(nint*)(void*)num;
+			IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_grid);
+			nint pointer = *(nint*)address;
 			GameObject result;
-			if (num2 == nint.Zero)
+			if (pointer == nint.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				GameObject gameObject = Il2CppObjectPool.Get<GameObject>(num2);
+				GameObject gameObject = Il2CppObjectPool.Get<GameObject>(pointer);
 				result = gameObject;
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_grid), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_grid), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -1235,24 +1232,24 @@ public class InGameUIMgr : MonoBehaviour
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sunPos);
-			nint num2 = *(nint*)(void*)num;
+			IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sunPos);
+			nint pointer = *(nint*)address;
 			Transform result;
-			if (num2 == nint.Zero)
+			if (pointer == nint.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				Transform transform = Il2CppObjectPool.Get<Transform>(num2);
+				Transform transform = Il2CppObjectPool.Get<Transform>(pointer);
 				result = transform;
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sunPos), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sunPos), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -1260,24 +1257,24 @@ public class InGameUIMgr : MonoBehaviour
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChangeGlove);
-			nint num2 = *(nint*)(void*)num;
+			IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChangeGlove);
+			nint pointer = *(nint*)address;
 			GameObject result;
-			if (num2 == nint.Zero)
+			if (pointer == nint.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				GameObject gameObject = Il2CppObjectPool.Get<GameObject>(num2);
+				GameObject gameObject = Il2CppObjectPool.Get<GameObject>(pointer);
 				result = gameObject;
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChangeGlove), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ChangeGlove), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -1288,24 +1285,24 @@ public class InGameUIMgr : MonoBehaviour
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cards);
-			nint num2 = *(nint*)(void*)num;
+			IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cards);
+			nint pointer = *(nint*)address;
 			Il2CppSystem.Collections.Generic.List<CardUI> result;
-			if (num2 == nint.Zero)
+			if (pointer == nint.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				Il2CppSystem.Collections.Generic.List<CardUI> list = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<CardUI>>(num2);
+				Il2CppSystem.Collections.Generic.List<CardUI> list = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<CardUI>>(pointer);
 				result = list;
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cards), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cards), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -1317,8 +1314,8 @@ public class InGameUIMgr : MonoBehaviour
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_avaliableCardCount);
-			return *(int*)(void*)num;
+			IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_avaliableCardCount);
+			return *(int*)address;
 		}
 		set
 		{
@@ -1335,24 +1332,24 @@ public class InGameUIMgr : MonoBehaviour
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_levelDescriptions);
-			nint num2 = *(nint*)(void*)num;
+			IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_levelDescriptions);
+			nint pointer = *(nint*)address;
 			Il2CppSystem.Collections.Generic.Dictionary<int, string> result;
-			if (num2 == nint.Zero)
+			if (pointer == nint.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				Il2CppSystem.Collections.Generic.Dictionary<int, string> dictionary = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<int, string>>(num2);
+				Il2CppSystem.Collections.Generic.Dictionary<int, string> dictionary = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<int, string>>(pointer);
 				result = dictionary;
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_levelDescriptions), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_levelDescriptions), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -1360,24 +1357,24 @@ public class InGameUIMgr : MonoBehaviour
 	{
 		get
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_levelDescriptions2);
-			nint num2 = *(nint*)(void*)num;
+			IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_levelDescriptions2);
+			nint pointer = *(nint*)address;
 			Il2CppSystem.Collections.Generic.Dictionary<int, string> result;
-			if (num2 == nint.Zero)
+			if (pointer == nint.Zero)
 			{
 				result = null;
 			}
 			else
 			{
-				Il2CppSystem.Collections.Generic.Dictionary<int, string> dictionary = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<int, string>>(num2);
+				Il2CppSystem.Collections.Generic.Dictionary<int, string> dictionary = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<int, string>>(pointer);
 				result = dictionary;
 			}
 			return result;
 		}
 		set
 		{
-			IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_levelDescriptions2), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IL2CPP.il2cpp_gc_wbarrier_set_field(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_levelDescriptions2), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -1544,9 +1541,9 @@ public class InGameUIMgr : MonoBehaviour
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(card);
 		ptr[1] = &quick;
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveCard_Private_IEnumerator_GameObject_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+		IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveCard_Private_IEnumerator_GameObject_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		return num == nint.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(num);
+		return returned == nint.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(returned);
 	}
 
 	/// <summary>

@@ -58,10 +58,10 @@ public class MixData : Il2CppSystem.Object
 				// The field offset is looked up on every access and added to the object's native
 				// address. Reading through that pointer touches the native object directly, so a
 				// write is seen by the game at once, with no copy to sync.
-				IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theFirstParent);
+				IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theFirstParent);
 				// PlantType is read as a raw value of its own size. The managed enum must have the
 				// same underlying size as the native field, or this reads the wrong bytes.
-				return *(PlantType*)num;
+				return *(PlantType*)address;
 			}
 			// Writes straight into the native field, with no check that the value is a defined
 			// PlantType.
@@ -78,8 +78,8 @@ public class MixData : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theSecondParent);
-				return *(PlantType*)num;
+				IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_theSecondParent);
+				return *(PlantType*)address;
 			}
 			set
 			{

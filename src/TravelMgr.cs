@@ -111,7 +111,7 @@ public class TravelMgr : UnityEngine.MonoBehaviour
         // One slot holding the address of the int, not its value.
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = (IntPtr)(&index);
-        var ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.TravelMgr.NativeMethodInfoPtr_UnlockPlantData_Public_Void_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+        var returned = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.TravelMgr.NativeMethodInfoPtr_UnlockPlantData_Public_Void_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -125,7 +125,7 @@ public class TravelMgr : UnityEngine.MonoBehaviour
         // One slot holding the address of the int, not its value.
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = (IntPtr)(&index);
-        var ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.TravelMgr.NativeMethodInfoPtr_UpgradeUltimatePlantData_Public_Void_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+        var returned = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.TravelMgr.NativeMethodInfoPtr_UpgradeUltimatePlantData_Public_Void_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -139,7 +139,7 @@ public class TravelMgr : UnityEngine.MonoBehaviour
         // One slot holding the address of the int, not its value.
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = (IntPtr)(&index);
-        var ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.TravelMgr.NativeMethodInfoPtr_DebuffData_Public_Void_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+        var returned = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.TravelMgr.NativeMethodInfoPtr_DebuffData_Public_Void_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -153,7 +153,7 @@ public class TravelMgr : UnityEngine.MonoBehaviour
         // One slot holding the address of the int, not its value.
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = (IntPtr)(&index);
-        var ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.TravelMgr.NativeMethodInfoPtr_UpgradeAdvancedPlantData_Public_Void_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+        var returned = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.TravelMgr.NativeMethodInfoPtr_UpgradeAdvancedPlantData_Public_Void_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -166,10 +166,10 @@ public class TravelMgr : UnityEngine.MonoBehaviour
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = (IntPtr)(&index);
         // Static, so no instance is passed.
-        var ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.TravelMgr.NativeMethodInfoPtr_GetUnlockText_Public_Static_String_Int32_0, IntPtr.Zero, (void**)ptr, out intPtr);
+        var returned = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.TravelMgr.NativeMethodInfoPtr_GetUnlockText_Public_Static_String_Int32_0, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The native string is copied into a managed one; a null string stays null.
-        return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ptr2);
+        return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(returned);
     }
 
     /// <summary>
@@ -181,10 +181,10 @@ public class TravelMgr : UnityEngine.MonoBehaviour
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = (IntPtr)(&index);
         // Static, so no instance is passed.
-        var ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.TravelMgr.NativeMethodInfoPtr_GetUltimateText_Public_Static_String_Int32_0, IntPtr.Zero, (void**)ptr, out intPtr);
+        var returned = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.TravelMgr.NativeMethodInfoPtr_GetUltimateText_Public_Static_String_Int32_0, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The native string is copied into a managed one; a null string stays null.
-        return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ptr2);
+        return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(returned);
     }
 
     /// <summary>
@@ -196,10 +196,10 @@ public class TravelMgr : UnityEngine.MonoBehaviour
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = (IntPtr)(&index);
         // Static, so no instance is passed.
-        var ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.TravelMgr.NativeMethodInfoPtr_GetAdvancedText_Public_Static_String_Int32_0, IntPtr.Zero, (void**)ptr, out intPtr);
+        var returned = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.TravelMgr.NativeMethodInfoPtr_GetAdvancedText_Public_Static_String_Int32_0, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The native string is copied into a managed one; a null string stays null.
-        return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ptr2);
+        return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(returned);
     }
 
     /// <summary>
@@ -211,10 +211,10 @@ public class TravelMgr : UnityEngine.MonoBehaviour
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = (IntPtr)(&index);
         // Static, so no instance is passed.
-        var ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.TravelMgr.NativeMethodInfoPtr_GetDebuffText_Public_Static_String_Int32_0, IntPtr.Zero, (void**)ptr, out intPtr);
+        var returned = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.TravelMgr.NativeMethodInfoPtr_GetDebuffText_Public_Static_String_Int32_0, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The native string is copied into a managed one; a null string stays null.
-        return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ptr2);
+        return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(returned);
     }
 
     /// <summary>
@@ -227,9 +227,9 @@ public class TravelMgr : UnityEngine.MonoBehaviour
         IntPtr* ptr = stackalloc IntPtr[2];
         ptr[0] = (IntPtr)(&type);
         ptr[1] = (IntPtr)(&index);
-        var ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.TravelMgr.NativeMethodInfoPtr_GetText_Public_String_Int32_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+        var returned = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.TravelMgr.NativeMethodInfoPtr_GetText_Public_String_Int32_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ptr2);
+        return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(returned);
     }
 
     /// <summary>
@@ -631,10 +631,10 @@ public class TravelMgr : UnityEngine.MonoBehaviour
             // One argument slot holds the Plant pointer, and a null Plant is passed as zero.
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(p);
-            var ptr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.TravelMgr.__c.NativeMethodInfoPtr__DebuffData_b__10_0_Internal_Boolean_Plant_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+            var returned = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.TravelMgr.__c.NativeMethodInfoPtr__DebuffData_b__10_0_Internal_Boolean_Plant_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The native call returns the bool boxed, so it is unboxed before being read.
-            return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr2);
+            return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(returned);
         }
 
         /// <summary>

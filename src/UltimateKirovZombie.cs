@@ -54,18 +54,18 @@ public class UltimateKirovZombie : Zombie
 		{
 			// The field's byte offset is looked up at runtime, so the wrapper keeps working if the
 			// native field layout shifts.
-			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_weaponPrefab));
-			nint num2 = *(nint*)num;
+			nint address = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_weaponPrefab));
+			nint pointer = *(nint*)address;
 			GameObject result;
 			// A zero pointer means the native field is unset. It is returned as null instead of
 			// being wrapped.
-			if (num2 == 0)
+			if (pointer == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<GameObject>(num2);
+				result = Il2CppObjectPool.Get<GameObject>(pointer);
 			}
 			return result;
 		}
@@ -82,16 +82,16 @@ public class UltimateKirovZombie : Zombie
 	{
 		get
 		{
-			nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shoot));
-			nint num2 = *(nint*)num;
+			nint address = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_shoot));
+			nint pointer = *(nint*)address;
 			Transform result;
-			if (num2 == 0)
+			if (pointer == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<Transform>(num2);
+				result = Il2CppObjectPool.Get<Transform>(pointer);
 			}
 			return result;
 		}
