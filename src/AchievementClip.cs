@@ -294,7 +294,7 @@ namespace Il2Cpp
             IntPtr* args = stackalloc IntPtr[2];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(text);
             args[1] = (IntPtr)(&index);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(AchievementClip.NativeMethodInfoPtr_SetText_Private_Void_TextMeshProUGUI_Byte_0, base.Pointer, (void**)args, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(AchievementClip.NativeMethodInfoPtr_SetText_Private_Void_TextMeshProUGUI_Byte_0, base.Pointer, (void**)args, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

@@ -51,7 +51,7 @@ namespace Il2Cpp
             // null collider reaches the native method as a null pointer.
             IntPtr* intPtr2 = stackalloc IntPtr[1];
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(collision);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(Corner.NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(Corner.NativeMethodInfoPtr_OnTriggerStay2D_Private_Void_Collider2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             // A native exception comes back through the out parameter and is rethrown here as a
             // managed one. The invoke result is ignored because the method returns nothing.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);

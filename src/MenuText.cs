@@ -52,7 +52,7 @@ public class MenuText : MonoBehaviour
         // converted to a native string before it is passed.
         IntPtr* args = stackalloc IntPtr[1];
         *args = IL2CPP.ManagedStringToIl2Cpp(text);
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateText_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         // Rethrows a native exception reported by the invoke as a managed one.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }

@@ -484,7 +484,7 @@ public class MixData : Il2CppSystem.Object
 		IntPtr obj;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = (IntPtr)(&level);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlants_Public_Static_Void_Int32_0, IntPtr.Zero, (void**)ptr, out obj);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlants_Public_Static_Void_Int32_0, IntPtr.Zero, (void**)ptr, out obj);
 		Il2CppException.RaiseExceptionIfNecessary(obj);
 	}
 

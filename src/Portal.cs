@@ -99,7 +99,7 @@ public class Portal : MonoBehaviour
         // without the not-null check, so a null collider is passed on as a zero pointer.
         IntPtr* args = stackalloc IntPtr[1];
         *args = IL2CPP.Il2CppObjectBaseToPtr(collision);
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerEnter2D_Private_Void_Collider2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerEnter2D_Private_Void_Collider2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

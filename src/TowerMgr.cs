@@ -42,7 +42,7 @@ namespace Il2Cpp
             IntPtr intPtr;
             IntPtr* intPtr2 = stackalloc IntPtr[1];
             *intPtr2 = (IntPtr)(&level);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(TowerMgr.NativeMethodInfoPtr_SetBox_Public_Static_Void_Int32_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(TowerMgr.NativeMethodInfoPtr_SetBox_Public_Static_Void_Int32_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -58,7 +58,7 @@ namespace Il2Cpp
             IntPtr* intPtr2 = stackalloc IntPtr[1];
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(board);
             // This is a static call, so the instance argument is IntPtr.Zero.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(TowerMgr.NativeMethodInfoPtr_Tower3_Private_Static_Void_Board_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(TowerMgr.NativeMethodInfoPtr_Tower3_Private_Static_Void_Board_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
             // A native exception is rethrown here as managed. The invoke result is unused because
             // the routine returns nothing.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -74,7 +74,7 @@ namespace Il2Cpp
             IntPtr intPtr;
             IntPtr* intPtr2 = stackalloc IntPtr[1];
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(board);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(TowerMgr.NativeMethodInfoPtr_Tower4_Private_Static_Void_Board_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(TowerMgr.NativeMethodInfoPtr_Tower4_Private_Static_Void_Board_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -87,7 +87,7 @@ namespace Il2Cpp
             IntPtr intPtr;
             IntPtr* intPtr2 = stackalloc IntPtr[1];
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(board);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(TowerMgr.NativeMethodInfoPtr_Tower5_Private_Static_Void_Board_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(TowerMgr.NativeMethodInfoPtr_Tower5_Private_Static_Void_Board_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -100,7 +100,7 @@ namespace Il2Cpp
             IntPtr intPtr;
             IntPtr* intPtr2 = stackalloc IntPtr[1];
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(board);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(TowerMgr.NativeMethodInfoPtr_Tower6_Private_Static_Void_Board_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(TowerMgr.NativeMethodInfoPtr_Tower6_Private_Static_Void_Board_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -142,7 +142,7 @@ namespace Il2Cpp
             intPtr2[0] = (IntPtr)(&level);
             intPtr2[1] = IL2CPP.Il2CppObjectBaseToPtr(zombie);
             intPtr2[2] = (IntPtr)(&row);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(TowerMgr.NativeMethodInfoPtr_SetZombiePosition_Public_Static_Void_Int32_Zombie_Int32_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
+            IL2CPP.il2cpp_runtime_invoke(TowerMgr.NativeMethodInfoPtr_SetZombiePosition_Public_Static_Void_Int32_Zombie_Int32_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

@@ -111,7 +111,7 @@ public class TravelMgr : UnityEngine.MonoBehaviour
         // One slot holding the address of the int, not its value.
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = (IntPtr)(&index);
-        var returned = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.TravelMgr.NativeMethodInfoPtr_UnlockPlantData_Public_Void_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.TravelMgr.NativeMethodInfoPtr_UnlockPlantData_Public_Void_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -125,7 +125,7 @@ public class TravelMgr : UnityEngine.MonoBehaviour
         // One slot holding the address of the int, not its value.
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = (IntPtr)(&index);
-        var returned = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.TravelMgr.NativeMethodInfoPtr_UpgradeUltimatePlantData_Public_Void_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.TravelMgr.NativeMethodInfoPtr_UpgradeUltimatePlantData_Public_Void_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -139,7 +139,7 @@ public class TravelMgr : UnityEngine.MonoBehaviour
         // One slot holding the address of the int, not its value.
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = (IntPtr)(&index);
-        var returned = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.TravelMgr.NativeMethodInfoPtr_DebuffData_Public_Void_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.TravelMgr.NativeMethodInfoPtr_DebuffData_Public_Void_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -153,7 +153,7 @@ public class TravelMgr : UnityEngine.MonoBehaviour
         // One slot holding the address of the int, not its value.
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = (IntPtr)(&index);
-        var returned = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.TravelMgr.NativeMethodInfoPtr_UpgradeAdvancedPlantData_Public_Void_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2Cpp.TravelMgr.NativeMethodInfoPtr_UpgradeAdvancedPlantData_Public_Void_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -262,9 +262,8 @@ public class TravelMgr : UnityEngine.MonoBehaviour
     {
         get
         {
-            nint il2cppObjectBase;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_Instance, &il2cppObjectBase);
-            var obj = il2cppObjectBase;
+            nint obj;
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_Instance, &obj);
             global::Il2Cpp.TravelMgr result;
             // A zero slot comes back as null, so callers must check before using it.
             if (obj == 0)
@@ -295,8 +294,8 @@ public class TravelMgr : UnityEngine.MonoBehaviour
         {
             // The field's address is this object's native pointer plus the field offset, and the
             // offset is looked up on each access.
-            var il2cppObjectBase = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_unlockPlant));
-            var obj = *(nint*)il2cppObjectBase;
+            var address = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_unlockPlant));
+            var obj = *(nint*)address;
             Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<bool> result;
             // An unassigned field reads as zero and comes back as null rather than as an empty
             // array.
@@ -312,11 +311,11 @@ public class TravelMgr : UnityEngine.MonoBehaviour
         }
         set
         {
-            var il2cppObjectBase = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var self = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // The store goes through il2cpp_gc_wbarrier_set_field rather than a plain pointer
             // write so the native garbage collector records the new reference. A null value stores
             // zero and clears the field.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(il2cppObjectBase, (nint)((byte*)il2cppObjectBase + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_unlockPlant)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(self, (nint)((byte*)self + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_unlockPlant)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -327,8 +326,8 @@ public class TravelMgr : UnityEngine.MonoBehaviour
     {
         get
         {
-            var il2cppObjectBase = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_advancedUpgrades));
-            var obj = *(nint*)il2cppObjectBase;
+            var address = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_advancedUpgrades));
+            var obj = *(nint*)address;
             Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<bool> result;
             if (obj == 0)
             {
@@ -342,9 +341,9 @@ public class TravelMgr : UnityEngine.MonoBehaviour
         }
         set
         {
-            var il2cppObjectBase = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var self = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Same write-barrier store as unlockPlant. A null value clears the field.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(il2cppObjectBase, (nint)((byte*)il2cppObjectBase + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_advancedUpgrades)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(self, (nint)((byte*)self + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_advancedUpgrades)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -355,8 +354,8 @@ public class TravelMgr : UnityEngine.MonoBehaviour
     {
         get
         {
-            var il2cppObjectBase = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_advancedUnlockRound));
-            var obj = *(nint*)il2cppObjectBase;
+            var address = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_advancedUnlockRound));
+            var obj = *(nint*)address;
             Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int> result;
             if (obj == 0)
             {
@@ -370,9 +369,9 @@ public class TravelMgr : UnityEngine.MonoBehaviour
         }
         set
         {
-            var il2cppObjectBase = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var self = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Same write-barrier store as unlockPlant. A null value clears the field.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(il2cppObjectBase, (nint)((byte*)il2cppObjectBase + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_advancedUnlockRound)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(self, (nint)((byte*)self + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_advancedUnlockRound)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -383,8 +382,8 @@ public class TravelMgr : UnityEngine.MonoBehaviour
     {
         get
         {
-            var il2cppObjectBase = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_ultimateUpgrades));
-            var obj = *(nint*)il2cppObjectBase;
+            var address = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_ultimateUpgrades));
+            var obj = *(nint*)address;
             Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<bool> result;
             if (obj == 0)
             {
@@ -398,9 +397,9 @@ public class TravelMgr : UnityEngine.MonoBehaviour
         }
         set
         {
-            var il2cppObjectBase = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var self = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Same write-barrier store as unlockPlant. A null value clears the field.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(il2cppObjectBase, (nint)((byte*)il2cppObjectBase + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_ultimateUpgrades)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(self, (nint)((byte*)self + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_ultimateUpgrades)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -411,8 +410,8 @@ public class TravelMgr : UnityEngine.MonoBehaviour
     {
         get
         {
-            var il2cppObjectBase = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_debuff));
-            var obj = *(nint*)il2cppObjectBase;
+            var address = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_debuff));
+            var obj = *(nint*)address;
             Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<bool> result;
             if (obj == 0)
             {
@@ -426,9 +425,9 @@ public class TravelMgr : UnityEngine.MonoBehaviour
         }
         set
         {
-            var il2cppObjectBase = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var self = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Same write-barrier store as unlockPlant. A null value clears the field.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(il2cppObjectBase, (nint)((byte*)il2cppObjectBase + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_debuff)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(self, (nint)((byte*)self + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_debuff)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -440,8 +439,8 @@ public class TravelMgr : UnityEngine.MonoBehaviour
     {
         get
         {
-            var il2cppObjectBase = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_ulockTemp));
-            var obj = *(nint*)il2cppObjectBase;
+            var address = (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_ulockTemp));
+            var obj = *(nint*)address;
             Il2CppSystem.Collections.Generic.HashSet<PlantType> result;
             if (obj == 0)
             {
@@ -455,9 +454,9 @@ public class TravelMgr : UnityEngine.MonoBehaviour
         }
         set
         {
-            var il2cppObjectBase = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            var self = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Same write-barrier store as the array fields. A null value clears the field.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(il2cppObjectBase, (nint)((byte*)il2cppObjectBase + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_ulockTemp)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(self, (nint)((byte*)self + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_ulockTemp)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -469,11 +468,10 @@ public class TravelMgr : UnityEngine.MonoBehaviour
     {
         get
         {
-            nint il2cppObjectBase;
+            nint obj;
             // Static fields are read by value into a local pointer rather than through an object
             // offset.
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_advancedBuffs, &il2cppObjectBase);
-            var obj = il2cppObjectBase;
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_advancedBuffs, &obj);
             Il2CppSystem.Collections.Generic.Dictionary<int, string> result;
             if (obj == 0)
             {
@@ -499,9 +497,8 @@ public class TravelMgr : UnityEngine.MonoBehaviour
     {
         get
         {
-            nint il2cppObjectBase;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_ultimateBuffs, &il2cppObjectBase);
-            var obj = il2cppObjectBase;
+            nint obj;
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_ultimateBuffs, &obj);
             Il2CppSystem.Collections.Generic.Dictionary<int, string> result;
             if (obj == 0)
             {
@@ -527,9 +524,8 @@ public class TravelMgr : UnityEngine.MonoBehaviour
     {
         get
         {
-            nint il2cppObjectBase;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_unlocks, &il2cppObjectBase);
-            var obj = il2cppObjectBase;
+            nint obj;
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_unlocks, &obj);
             Il2CppSystem.Collections.Generic.Dictionary<int, string> result;
             if (obj == 0)
             {
@@ -555,9 +551,8 @@ public class TravelMgr : UnityEngine.MonoBehaviour
     {
         get
         {
-            nint il2cppObjectBase;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_debuffs, &il2cppObjectBase);
-            var obj = il2cppObjectBase;
+            nint obj;
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Il2Cpp.TravelMgr.NativeFieldInfoPtr_debuffs, &obj);
             Il2CppSystem.Collections.Generic.Dictionary<int, string> result;
             if (obj == 0)
             {
@@ -651,9 +646,8 @@ public class TravelMgr : UnityEngine.MonoBehaviour
         {
             get
             {
-                nint il2cppObjectBase;
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Il2Cpp.TravelMgr.__c.NativeFieldInfoPtr___9, &il2cppObjectBase);
-                var obj = il2cppObjectBase;
+                nint obj;
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Il2Cpp.TravelMgr.__c.NativeFieldInfoPtr___9, &obj);
                 global::Il2Cpp.TravelMgr.__c result;
                 if (obj == 0)
                 {
@@ -678,9 +672,8 @@ public class TravelMgr : UnityEngine.MonoBehaviour
         {
             get
             {
-                nint il2cppObjectBase;
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Il2Cpp.TravelMgr.__c.NativeFieldInfoPtr___9__10_0, &il2cppObjectBase);
-                var obj = il2cppObjectBase;
+                nint obj;
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(global::Il2Cpp.TravelMgr.__c.NativeFieldInfoPtr___9__10_0, &obj);
                 Il2CppSystem.Predicate<global::Il2Cpp.Plant> result;
                 if (obj == 0)
                 {

@@ -131,7 +131,7 @@ public class UIMgr : UnityEngine.MonoBehaviour
         System.IntPtr* ptr = stackalloc System.IntPtr[2];
         ptr[0] = (System.IntPtr)(&level);
         ptr[1] = (System.IntPtr)(&mode);
-        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_EnterGame_Public_Static_Void_Int32_Int32_0, System.IntPtr.Zero, ((void**)ptr), out exc);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_EnterGame_Public_Static_Void_Int32_Int32_0, System.IntPtr.Zero, ((void**)ptr), out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -144,7 +144,7 @@ public class UIMgr : UnityEngine.MonoBehaviour
         ptr[1] = (System.IntPtr)(&mode);
         ptr[2] = (System.IntPtr)(&index);
         ptr[3] = (System.IntPtr)(&flag);
-        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_EnterTravelGame_Public_Static_Void_Int32_Int32_Int32_Boolean_0, System.IntPtr.Zero, ((void**)ptr), out exc);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_EnterTravelGame_Public_Static_Void_Int32_Int32_Int32_Boolean_0, System.IntPtr.Zero, ((void**)ptr), out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -165,7 +165,7 @@ public class UIMgr : UnityEngine.MonoBehaviour
         System.IntPtr exc = default;
         System.IntPtr* ptr = stackalloc System.IntPtr[1];
         ptr[0] = (System.IntPtr)(&level);
-        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_EnterIZGame_Private_Static_Void_Int32_0, System.IntPtr.Zero, ((void**)ptr), out exc);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_EnterIZGame_Private_Static_Void_Int32_0, System.IntPtr.Zero, ((void**)ptr), out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -287,7 +287,7 @@ public class UIMgr : UnityEngine.MonoBehaviour
         System.IntPtr exc = default;
         System.IntPtr* ptr = stackalloc System.IntPtr[1];
         ptr[0] = (System.IntPtr)(&mode);
-        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_EnterPauseMenu_Public_Static_Void_Int32_0, System.IntPtr.Zero, ((void**)ptr), out exc);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_EnterPauseMenu_Public_Static_Void_Int32_0, System.IntPtr.Zero, ((void**)ptr), out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -296,7 +296,7 @@ public class UIMgr : UnityEngine.MonoBehaviour
         System.IntPtr exc = default;
         System.IntPtr* ptr = stackalloc System.IntPtr[1];
         ptr[0] = (System.IntPtr)(&level);
-        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_EVEAuto_Public_Static_Void_Int32_0, System.IntPtr.Zero, ((void**)ptr), out exc);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_EVEAuto_Public_Static_Void_Int32_0, System.IntPtr.Zero, ((void**)ptr), out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -310,7 +310,7 @@ public class UIMgr : UnityEngine.MonoBehaviour
         System.IntPtr* ptr = stackalloc System.IntPtr[1] { Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(menu) };
         // The instance argument is zero because the native method is static. The args array points
         // at the stack slot above, which stays valid only until this method returns.
-        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_BackToGame_Public_Static_Void_GameObject_0, System.IntPtr.Zero, ((void**)ptr), out exc);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_BackToGame_Public_Static_Void_GameObject_0, System.IntPtr.Zero, ((void**)ptr), out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -322,7 +322,7 @@ public class UIMgr : UnityEngine.MonoBehaviour
         // With the default null, the native method receives a zero pointer in its one argument
         // slot rather than being called with no arguments.
         System.IntPtr* ptr = stackalloc System.IntPtr[1] { Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(obj) };
-        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_EnterLoseMenu_Public_Static_Void_GameObject_0, System.IntPtr.Zero, ((void**)ptr), out exc);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_EnterLoseMenu_Public_Static_Void_GameObject_0, System.IntPtr.Zero, ((void**)ptr), out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -396,7 +396,7 @@ public class UIMgr : UnityEngine.MonoBehaviour
         System.IntPtr* ptr = stackalloc System.IntPtr[2];
         ptr[0] = (System.IntPtr)(&first);
         ptr[1] = (System.IntPtr)(&second);
-        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_EnterAlmanac_Public_Static_Void_Boolean_Boolean_0, System.IntPtr.Zero, ((void**)ptr), out exc);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_EnterAlmanac_Public_Static_Void_Boolean_Boolean_0, System.IntPtr.Zero, ((void**)ptr), out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -473,7 +473,7 @@ public class UIMgr : UnityEngine.MonoBehaviour
         System.IntPtr* ptr = stackalloc System.IntPtr[2];
         ptr[0] = (System.IntPtr)(&level);
         ptr[1] = (System.IntPtr)(&mode);
-        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_EnterZuma_Public_Static_Void_Int32_Int32_0, System.IntPtr.Zero, ((void**)ptr), out exc);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2Cpp.UIMgr.NativeMethodInfoPtr_EnterZuma_Public_Static_Void_Int32_Int32_0, System.IntPtr.Zero, ((void**)ptr), out exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
