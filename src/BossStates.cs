@@ -20,10 +20,10 @@ public class IdleState
 
 public interface IState
 {
-	public abstract void OnEnter();
+	void OnEnter();
 
-	public abstract void OnUpdate();
+	void OnUpdate();
 
-	public abstract void OnExit();
+	void OnExit();
 
 }

@@ -1,8 +1,3 @@
-#pragma warning disable CS0626 // Method, operator, or accessor is marked external and has no attributes on it
-
-#pragma warning disable CS0067 // The event is never used.
-
-
 using System;
 
 namespace Il2Cpp

@@ -4,8 +4,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using UnityEngine;
 
-#pragma warning disable CS0109
-
 namespace Il2Cpp
 {
     public partial class Plant : MonoBehaviour
