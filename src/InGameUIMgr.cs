@@ -230,7 +230,7 @@ public class InGameUIMgr : MonoBehaviour
 			get
 			{
 				IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__startPosition_5__2);
-				return *(Vector3*)(void*)address;
+				return *(Vector3*)address;
 			}
 			set
 			{
@@ -244,7 +244,7 @@ public class InGameUIMgr : MonoBehaviour
 			get
 			{
 				IntPtr address = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__target_5__3);
-				return *(Vector3*)(void*)address;
+				return *(Vector3*)address;
 			}
 			set
 			{
